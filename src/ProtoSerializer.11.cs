@@ -1,0 +1,423 @@
+#pragma warning disable CS0108, CS1591
+
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+    static ProtoModels.Snooker.StartTurnParams Read(ProtoModels.Snooker.StartTurnParams _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                _.playerTag = reader.ReadInt32();
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                _.canMoveCueBall = reader.ReadBoolean();
+                break;
+            case 3:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                _.isFirstBreak = reader.ReadBoolean();
+                break;
+            case 4:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                _.boundsType = reader.ReadInt32();
+                break;
+            case 5:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                _.canPutBallsBack = reader.ReadBoolean();
+                break;
+            case 6:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                _.adjustStartAim = reader.ReadBoolean();
+                break;
+            case 7:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                var oldVal_0 = _.aimDirection;
+                var token_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                var newVal_0 = Read(oldVal_0, reader);
+                ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
+                if (newVal_0 != null && newVal_0 != oldVal_0) _.aimDirection = newVal_0;
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                reader.SkipField();
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+        return (ProtoModels.Snooker.StartTurnParams)_;
+    }
+    static void Write(ProtoModels.Snooker.State value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.Snooker.State)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.State), ((object)value).GetType());
+        int val0 = value.version;
+        if (val0 != default(int)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+        }
+        int val1 = value.activePlayerServerId;
+        if (val1 != default(int)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+        }
+        var list_2 = value.scores;
+        if (list_2 != null) {
+            foreach (var item_2 in list_2) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                var token_2 = ProtoBuf.ProtoWriter.StartSubItem(item_2, writer);
+                Write(item_2, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+            }
+        }
+        ProtoModels.Snooker.HitInfo val3 = value.currentHit;
+        if (val3 != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            var token_3 = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
+            Write(val3, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token_3, writer);
+        }
+        int val4 = value.gameNum;
+        if (val4 != default(int)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+        }
+    }
+    static ProtoModels.Snooker.State Read(ProtoModels.Snooker.State _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+                _.version = reader.ReadInt32();
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+                _.activePlayerServerId = reader.ReadInt32();
+                break;
+            case 3:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+                var oldVal_0 = _.scores;
+                var newVal_0 = oldVal_0 ?? new System.Collections.Generic.List<ProtoModels.Snooker.Score>();
+                var tmp_0 = reader.FieldNumber;
+                do {
+                    var listValue_0 = newVal_0;
+                    var token_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    listValue_0.Add(Read(default(ProtoModels.Snooker.Score), reader));
+                    ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
+                } while (reader.TryReadFieldHeader(tmp_0));
+                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) _.scores = newVal_0;
+                break;
+            case 4:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+                var oldVal_1 = _.currentHit;
+                var token_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                var newVal_1 = Read(oldVal_1, reader);
+                ProtoBuf.ProtoReader.EndSubItem(token_1, reader);
+                if (newVal_1 != null && newVal_1 != oldVal_1) _.currentHit = newVal_1;
+                break;
+            case 5:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+                _.gameNum = reader.ReadInt32();
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+                reader.SkipField();
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+        return (ProtoModels.Snooker.State)_;
+    }
+    static void Write(ProtoModels.Snooker.Vector2 value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Vector2)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector2), ((object)value).GetType());
+        float val0 = value.x;
+        if (val0 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val0, writer);
+        }
+        float val1 = value.y;
+        if (val1 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val1, writer);
+        }
+    }
+    static ProtoModels.Snooker.Vector2 Read(ProtoModels.Snooker.Vector2 _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
+                _.x = reader.ReadSingle();
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
+                _.y = reader.ReadSingle();
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
+                reader.SkipField();
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
+        return (ProtoModels.Snooker.Vector2)_;
+    }
+    static void Write(ProtoModels.Snooker.Vector3 value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Vector3)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector3), ((object)value).GetType());
+        float val0 = value.x;
+        if (val0 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val0, writer);
+        }
+        float val1 = value.y;
+        if (val1 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val1, writer);
+        }
+        float val2 = value.z;
+        if (val2 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val2, writer);
+        }
+    }
+    static ProtoModels.Snooker.Vector3 Read(ProtoModels.Snooker.Vector3 _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
+                _.x = reader.ReadSingle();
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
+                _.y = reader.ReadSingle();
+                break;
+            case 3:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
+                _.z = reader.ReadSingle();
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
+                reader.SkipField();
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
+        return (ProtoModels.Snooker.Vector3)_;
+    }
+    static void Write(ProtoModels.Snooker.Vector4 value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Vector4)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector4), ((object)value).GetType());
+        float val0 = value.x;
+        if (val0 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val0, writer);
+        }
+        float val1 = value.y;
+        if (val1 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val1, writer);
+        }
+        float val2 = value.z;
+        if (val2 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val2, writer);
+        }
+        float val3 = value.w;
+        if (val3 != default(float)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(val3, writer);
+        }
+    }
+    static ProtoModels.Snooker.Vector4 Read(ProtoModels.Snooker.Vector4 _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
+                _.x = reader.ReadSingle();
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
+                _.y = reader.ReadSingle();
+                break;
+            case 3:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
+                _.z = reader.ReadSingle();
+                break;
+            case 4:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
+                _.w = reader.ReadSingle();
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
+                reader.SkipField();
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
+        return (ProtoModels.Snooker.Vector4)_;
+    }
+    static void Write(ProtoModels.StatusMessage value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.StatusMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.StatusMessage), ((object)value).GetType());
+        bool val0 = value.success;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
+        string val1 = value.message;
+        if (val1 != null && val1 != "") {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(val1, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+    }
+    static ProtoModels.StatusMessage Read(ProtoModels.StatusMessage _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
+                _.success = reader.ReadBoolean();
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
+                var newVal_1 = reader.ReadString();
+                if (newVal_1 != null) _.message = newVal_1;
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
+                reader.AppendExtensionData(_);
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
+        return (ProtoModels.StatusMessage)_;
+    }
+    static void Write(ProtoModels.TournamentCareerDAO value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.TournamentCareerDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO), ((object)value).GetType());
+        var list_0 = value.genericTournamentStats;
+        if (list_0 != null) {
+            foreach (var item_0 in list_0) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                var token_0 = ProtoBuf.ProtoWriter.StartSubItem(item_0, writer);
+                Write(item_0, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token_0, writer);
+            }
+        }
+        var list_1 = value.namedTournamentPerformances;
+        if (list_1 != null) {
+            foreach (var item_1 in list_1) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                var token_1 = ProtoBuf.ProtoWriter.StartSubItem(item_1, writer);
+                Write(item_1, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token_1, writer);
+            }
+        }
+        ProtoModels.TournamentCareerDAO.ActiveSeasonInterval val2 = value.activeSeasonInterval;
+        if (val2 != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            var token_2 = ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
+            Write(val2, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+        }
+    }
+    static ProtoModels.TournamentCareerDAO Read(ProtoModels.TournamentCareerDAO _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
+                var oldVal_0 = _.genericTournamentStats;
+                var newVal_0 = oldVal_0 ?? new System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.GenericEventStats>();
+                var tmp_0 = reader.FieldNumber;
+                do {
+                    var listValue_0 = newVal_0;
+                    var token_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    listValue_0.Add(Read(default(ProtoModels.TournamentCareerDAO.GenericEventStats), reader));
+                    ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
+                } while (reader.TryReadFieldHeader(tmp_0));
+                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) _.genericTournamentStats = newVal_0;
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
+                var oldVal_1 = _.namedTournamentPerformances;
+                var newVal_1 = oldVal_1 ?? new System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.NamedEventPerformance>();
+                var tmp_1 = reader.FieldNumber;
+                do {
+                    var listValue_1 = newVal_1;
+                    var token_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    listValue_1.Add(Read(default(ProtoModels.TournamentCareerDAO.NamedEventPerformance), reader));
+                    ProtoBuf.ProtoReader.EndSubItem(token_1, reader);
+                } while (reader.TryReadFieldHeader(tmp_1));
+                if (!ReferenceEquals(oldVal_1, newVal_1) && newVal_1 != null) _.namedTournamentPerformances = newVal_1;
+                break;
+            case 3:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
+                var oldVal_2 = _.activeSeasonInterval;
+                var token_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                var newVal_2 = Read(oldVal_2, reader);
+                ProtoBuf.ProtoReader.EndSubItem(token_2, reader);
+                if (newVal_2 != null && newVal_2 != oldVal_2) _.activeSeasonInterval = newVal_2;
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
+                reader.SkipField();
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
+        return (ProtoModels.TournamentCareerDAO)_;
+    }
+    static void Write(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval), ((object)value).GetType());
+        int val0 = value.seasonId;
+        if (val0 != default(int)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+        }
+        int val1 = value.seasonIntervalId;
+        if (val1 != default(int)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+        }
+        var list_2 = value.currentEvents;
+        if (list_2 != null) {
+            foreach (var item_2 in list_2) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                var token_2 = ProtoBuf.ProtoWriter.StartSubItem(item_2, writer);
+                Write(item_2, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+            }
+        }
+    }
+    static ProtoModels.TournamentCareerDAO.ActiveSeasonInterval Read(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
+            case 1:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                _.seasonId = reader.ReadInt32();
+                break;
+            case 2:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                _.seasonIntervalId = reader.ReadInt32();
+                break;
+            case 3:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                var oldVal_0 = _.currentEvents;
+                var newVal_0 = oldVal_0 ?? new System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent>();
+                var tmp_0 = reader.FieldNumber;
+                do {
+                    var listValue_0 = newVal_0;
+                    var token_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    listValue_0.Add(Read(default(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent), reader));
+                    ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
+                } while (reader.TryReadFieldHeader(tmp_0));
+                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) _.currentEvents = newVal_0;
+                break;
+            default:
+                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                reader.SkipField();
+                break;
+            }
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+        return (ProtoModels.TournamentCareerDAO.ActiveSeasonInterval)_;
+    }
+}
