@@ -50,12 +50,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (((object)value).GetType() != typeof(ProtoModels.Snooker.State)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.State), ((object)value).GetType());
         int val0 = value.version;
         if (val0 != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
         int val1 = value.activePlayerServerId;
         if (val1 != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         var list_2 = value.scores;
@@ -76,7 +76,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         int val4 = value.gameNum;
         if (val4 != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
         }
     }
@@ -258,7 +258,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     static void Write(ProtoModels.StatusMessage value, ProtoBuf.ProtoWriter writer) {
         if (((object)value).GetType() != typeof(ProtoModels.StatusMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.StatusMessage), ((object)value).GetType());
         bool val0 = value.success;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
         string val1 = value.message;
         if (val1 != null && val1 != "") {
@@ -368,12 +368,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (((object)value).GetType() != typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval), ((object)value).GetType());
         int val0 = value.seasonId;
         if (val0 != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
         }
         int val1 = value.seasonIntervalId;
         if (val1 != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
         var list_2 = value.currentEvents;

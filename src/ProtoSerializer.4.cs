@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num = a.scoreAchieved;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             // The same zero rule applies to stageReported, under field 2, whose varint tag is (2
@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             num = a.stageReported;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             // Only null is skipped, so an empty name is still written: tag 0x1A, which is (3 << 3)
@@ -309,25 +309,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num = a.player1Pts;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             num = a.player1Games;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             num = a.player2Pts;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             num = a.player2Games;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
         }
@@ -417,7 +417,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(ProtoModels.HandednessSettings a, ProtoBuf.ProtoWriter b)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // The wire numbers are fixed by these cases: leftHanded is sent as 0 and rightHanded
             // as 1. This mapping and the one in Read must change together, or values will swap on
             // a round trip.
@@ -490,14 +490,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long num = a.lastSuccessfullsuccessPollUnixTimestamp;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(num, b);
             }
             // lastInterstitialClick follows the same zero-omission rule under field 3, tag 0x18.
             int num2 = a.lastInterstitialClick;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, b);
             }
         }
@@ -620,7 +620,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long num = a.secondsTillPoll;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(num, b);
             }
             // serverURL and campaignName are written even when empty; only null leaves them out,
@@ -641,7 +641,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num2 = a.columnsTip;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, b);
             }
             // Field 6 is a second, independent repeated message list. Its entries go through the
@@ -828,7 +828,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num = a.coins;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             // Only true is written, as header 0x10 followed by the varint 1. False is left out and
@@ -836,7 +836,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             bool flag = a.purchasedSomething;
             if (flag != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
             }
             string str = a.productId;
@@ -849,7 +849,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long num2 = a.timeUtc;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(num2, b);
             }
             // The receipt is written whatever its length, with the length sent as a varint prefix

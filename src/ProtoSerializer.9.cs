@@ -102,7 +102,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool didNotChangeValue = item.didNotChange;
         if (didNotChangeValue)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(didNotChangeValue, dest);
         }
 
@@ -229,7 +229,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool didNotChangeValue = item.didNotChange;
         if (didNotChangeValue)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(didNotChangeValue, dest);
         }
 
@@ -329,7 +329,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool didNotChangeValue = item.didNotChange;
         if (didNotChangeValue)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(didNotChangeValue, dest);
         }
 
@@ -456,14 +456,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool didNotChangeValue = item.didNotChange;
         if (didNotChangeValue)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(didNotChangeValue, dest);
         }
 
         bool showCueValue = item.showCue;
         if (showCueValue)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(201, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(201, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(showCueValue, dest);
         }
 
@@ -546,7 +546,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool didNotChangeValue = item.didNotChange;
         if (didNotChangeValue)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(didNotChangeValue, dest);
         }
 
@@ -673,7 +673,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         bool didNotChangeValue = item.didNotChange;
         if (didNotChangeValue)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(didNotChangeValue, dest);
         }
 

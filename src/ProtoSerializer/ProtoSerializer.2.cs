@@ -9,15 +9,13 @@
  * wire values in both directions, and any other value throws.
  */
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ProtoSerializer
-{
-    using global::System;
-    using global::System.Collections.Generic;
-    using global::ProtoBuf;
-    using global::ProtoBuf.Meta;
-    using global::System.ComponentModel;
-    using global::System.Text;
-    using pb = global::ProtoBuf;
+using global::System;
+using global::System.Collections.Generic;
+using global::ProtoBuf;
+using global::ProtoBuf.Meta;
+using global::System.ComponentModel;
+using global::System.Text;
+using pb = global::ProtoBuf;
 
     public sealed partial class ProtoSerializer : TypeModel
     {
@@ -50,13 +48,13 @@ namespace ProtoSerializer
             {
                 // Example: isStarted true gives tag (2 << 3) | 0 = 16 followed by byte 1. False is
                 // never written, so on read the flag keeps whatever the constructor set.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(obj.isStarted, dest);
             }
             // isFinished
             if (obj.isFinished)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(obj.isFinished, dest);
             }
             // stageIndex
@@ -64,7 +62,7 @@ namespace ProtoSerializer
             {
                 // Example: stageIndex 3 is written as tag 32 then byte 3. A negative index is
                 // still written, as a varint that takes ten bytes.
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.stageIndex, dest);
             }
         }
@@ -131,25 +129,25 @@ namespace ProtoSerializer
             // eventId
             if (obj.eventId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.eventId, dest);
             }
             // timesPlayed
             if (obj.timesPlayed != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.timesPlayed, dest);
             }
             // numberOfWins
             if (obj.numberOfWins != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.numberOfWins, dest);
             }
             // numberOfLosses
             if (obj.numberOfLosses != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.numberOfLosses, dest);
             }
 
@@ -199,13 +197,13 @@ namespace ProtoSerializer
             // namedEventId
             if (obj.namedEventId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.namedEventId, dest);
             }
             // score
             if (obj.score != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.score, dest);
             }
 
@@ -263,13 +261,13 @@ namespace ProtoSerializer
             // machesPlayed
             if (obj.machesPlayed != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.machesPlayed, dest);
             }
             // tournamentType
             if (obj.tournamentType != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.tournamentType, dest);
             }
             // stage
@@ -467,7 +465,7 @@ namespace ProtoSerializer
                 // switch below maps Stat to wire 0 and Gotcha to wire 1 regardless of the enum's
                 // underlying numbers, and any other value throws after the header has already been
                 // written.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch(obj.trainingType)
                 {
                     case global::ProtoModels.TrainingType.Stat:
@@ -484,7 +482,7 @@ namespace ProtoSerializer
             // statIndex
             if (obj.statIndex != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.statIndex, dest);
             }
             // statVal
@@ -551,7 +549,7 @@ namespace ProtoSerializer
         /// </summary>
         private static void Write(global::ProtoModels.TrainingType obj, global::ProtoBuf.ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (obj)
             {
                 case global::ProtoModels.TrainingType.Stat:
@@ -599,7 +597,7 @@ namespace ProtoSerializer
             // type
             if (obj.type != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(obj.type, dest);
             }
             // activeId
@@ -663,7 +661,7 @@ namespace ProtoSerializer
             {
                 // When ackReceived is true, the writer emits tag 16 followed by byte 1. When it is
                 // false, nothing is written, and a read leaves the constructor's value.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(obj.ackReceived, dest);
             }
             // combWinningsLead
@@ -678,5 +676,4 @@ namespace ProtoSerializer
         }
         #endregion
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

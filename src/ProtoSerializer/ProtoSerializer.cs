@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace ProtoSerializer
-{
   public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     private static global::ProtoModels.Snooker.HitInfo Read(global::ProtoModels.Snooker.HitInfo value, global::ProtoBuf.ProtoReader source)
@@ -499,6 +497,5 @@ namespace ProtoSerializer
       }
     }
   }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021
