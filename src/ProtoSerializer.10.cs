@@ -344,4 +344,30 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
+    private static global::ProtoModels.Snooker.RecMatch.RecPlayerBreak Read(global::ProtoModels.Snooker.RecMatch.RecPlayerBreak obj, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.RecPlayerBreak(), source); }
+                    var __val2 = source.ReadInt32();
+                    obj.activePlayer = __val2;
+                } continue;
+                case 2: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.RecPlayerBreak(), source); }
+                    var __column1 = obj.playerTurns ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.PlayerBreak.PlayerTurn>();
+                    int colpos_2 = source.FieldNumber;
+                    do { var __column2 = __column1;
+                        ProtoBuf.SubItemToken __tok1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var __column3 = Read(default(global::ProtoModels.Snooker.PlayerBreak.PlayerTurn), source);
+                        ProtoBuf.ProtoReader.EndSubItem(__tok1, source);
+                        __column2.Add(__column3);
+                    } while (source.TryReadFieldHeader(colpos_2));
+                } continue;
+                default: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.RecPlayerBreak(), source); }
+                    source.AppendExtensionData(obj);
+                } continue;
+            }
+        }
+        if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.RecPlayerBreak(), source); }
+        return obj;
+    }
 }

@@ -1,6 +1,58 @@
 #pragma warning disable CS0108, CS1591
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+    static void Write(ProtoModels.Snooker.Score value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Score)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Score), ((object)value).GetType());
+    }
+    static ProtoModels.Snooker.Score Read(ProtoModels.Snooker.Score _, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Score(), reader);
+            reader.SkipField();
+        }
+        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Score(), reader);
+        return (ProtoModels.Snooker.Score)_;
+    }
+    static void Write(ProtoModels.Snooker.StartTurnParams value, ProtoBuf.ProtoWriter writer) {
+        if (((object)value).GetType() != typeof(ProtoModels.Snooker.StartTurnParams)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.StartTurnParams), ((object)value).GetType());
+        int val0 = value.playerTag;
+        if (val0 != default(int)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
+        }
+        bool val1 = value.canMoveCueBall;
+        if (val1 != default(bool)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
+        }
+        bool val2 = value.isFirstBreak;
+        if (val2 != default(bool)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
+        }
+        int val3 = value.boundsType;
+        if (val3 != default(int)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+        }
+        bool val4 = value.canPutBallsBack;
+        if (val4 != default(bool)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(val4, writer);
+        }
+        bool val5 = value.adjustStartAim;
+        if (val5 != default(bool)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(val5, writer);
+        }
+        ProtoModels.Snooker.Vector3 val6 = value.aimDirection;
+        if (val6 != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+            var token_6 = ProtoBuf.ProtoWriter.StartSubItem(val6, writer);
+            Write(val6, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token_6, writer);
+        }
+    }
     static ProtoModels.Snooker.StartTurnParams Read(ProtoModels.Snooker.StartTurnParams _, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {

@@ -16,6 +16,29 @@ using ProtoModels;
 public sealed partial class ProtoSerializer : TypeModel
 {
 	/// <summary>
+	/// Writes a CharacterLookProperty as field 1 (type) and field 2 (activeIndex), both varint
+	/// Int32; zero is left out.
+	/// </summary>
+	private static void Write(global::ProtoModels.CharacterLookProperty obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(global::ProtoModels.CharacterLookProperty))
+		{
+			ThrowUnexpectedSubtype(typeof(global::ProtoModels.CharacterLookProperty), obj.GetType());
+		}
+		int type = obj.type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(type, writer);
+		}
+		int activeIndex = obj.activeIndex;
+		if (activeIndex != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(activeIndex, writer);
+		}
+	}
+	/// <summary>
 	/// Fills a CharacterLookProperty from field 1 (type) and field 2 (activeIndex), both decoded as
 	/// varint Int32. A later occurrence of the same field overwrites the earlier value, and unknown
 	/// field numbers are skipped and discarded rather than kept as extension data.
@@ -924,5 +947,101 @@ public sealed partial class ProtoSerializer : TypeModel
 		// Extension data goes last, so preserved unknown fields follow the known ones in the
 		// output.
 		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Writes a Leaderboard, which has no members: only its extension data.
+	/// </summary>
+	private static void Write(global::ProtoModels.Lead.Leaderboard obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(global::ProtoModels.Lead.Leaderboard))
+		{
+			ThrowUnexpectedSubtype(typeof(global::ProtoModels.Lead.Leaderboard), obj.GetType());
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::ProtoModels.Lead.Leaderboard Read(global::ProtoModels.Lead.Leaderboard obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				object obj2 = new global::ProtoModels.Lead.Leaderboard();
+				ProtoReader.NoteObject(obj2, reader);
+				obj = (global::ProtoModels.Lead.Leaderboard)obj2;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			object obj3 = new global::ProtoModels.Lead.Leaderboard();
+			ProtoReader.NoteObject(obj3, reader);
+			obj = (global::ProtoModels.Lead.Leaderboard)obj3;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes a leaderboard Prize, which has no members: only its extension data.
+	/// </summary>
+	private static void Write(global::ProtoModels.Lead.Leaderboard.Prize obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(global::ProtoModels.Lead.Leaderboard.Prize))
+		{
+			ThrowUnexpectedSubtype(typeof(global::ProtoModels.Lead.Leaderboard.Prize), obj.GetType());
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::ProtoModels.Lead.Leaderboard.Prize Read(global::ProtoModels.Lead.Leaderboard.Prize obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				object obj2 = new global::ProtoModels.Lead.Leaderboard.Prize();
+				ProtoReader.NoteObject(obj2, reader);
+				obj = (global::ProtoModels.Lead.Leaderboard.Prize)obj2;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			object obj3 = new global::ProtoModels.Lead.Leaderboard.Prize();
+			ProtoReader.NoteObject(obj3, reader);
+			obj = (global::ProtoModels.Lead.Leaderboard.Prize)obj3;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes a SegmentedLeaderboard, which has no members: only its extension data.
+	/// </summary>
+	private static void Write(global::ProtoModels.Lead.SegmentedLeaderboard obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(global::ProtoModels.Lead.SegmentedLeaderboard))
+		{
+			ThrowUnexpectedSubtype(typeof(global::ProtoModels.Lead.SegmentedLeaderboard), obj.GetType());
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::ProtoModels.Lead.SegmentedLeaderboard Read(global::ProtoModels.Lead.SegmentedLeaderboard obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				object obj2 = new global::ProtoModels.Lead.SegmentedLeaderboard();
+				ProtoReader.NoteObject(obj2, reader);
+				obj = (global::ProtoModels.Lead.SegmentedLeaderboard)obj2;
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			object obj3 = new global::ProtoModels.Lead.SegmentedLeaderboard();
+			ProtoReader.NoteObject(obj3, reader);
+			obj = (global::ProtoModels.Lead.SegmentedLeaderboard)obj3;
+		}
+		return obj;
 	}
 }

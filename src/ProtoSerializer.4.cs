@@ -818,6 +818,35 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
 
         /// <summary>
+        /// Writes a message-ad config, which has no members, so its body is empty; unknown fields
+        /// are dropped on read.
+        /// </summary>
+        private static void Write(ProtoModels.MessageAdConfigModel a, ProtoBuf.ProtoWriter b)
+        {
+            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.MessageAdConfigModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.MessageAdConfigModel), ((object)a).GetType());
+        }
+        private static ProtoModels.MessageAdConfigModel Read(ProtoModels.MessageAdConfigModel a, ProtoBuf.ProtoReader b)
+        {
+            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            {
+                if ((object)a == null)
+                {
+                    ProtoModels.MessageAdConfigModel messageAdConfigModel = new ProtoModels.MessageAdConfigModel();
+                    ProtoBuf.ProtoReader.NoteObject((object)messageAdConfigModel, b);
+                    a = messageAdConfigModel;
+                }
+                b.SkipField();
+            }
+            if ((object)a == null)
+            {
+                ProtoModels.MessageAdConfigModel messageAdConfigModel2 = new ProtoModels.MessageAdConfigModel();
+                ProtoBuf.ProtoReader.NoteObject((object)messageAdConfigModel2, b);
+                a = messageAdConfigModel2;
+            }
+            return a;
+        }
+
+        /// <summary>
         /// Writes a purchase record in six fields: coin count (1), a flag (2), product id (3), a
         /// 64-bit time (4), receipt (5) and tag (6). Each is left out when it holds its default of
         /// zero, false or null.
@@ -1112,5 +1141,113 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // Unknown fields preserved from reading this friend are written after the three known
             // fields.
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        }
+        /// <summary>
+        /// Decodes one friend: id (1), name (2) and the nested picture (3); unknown fields are kept
+        /// as extension data.
+        /// </summary>
+        private static ProtoModels.InvitableFriends.InvitableFriend Read(ProtoModels.InvitableFriends.InvitableFriend a, ProtoBuf.ProtoReader b)
+        {
+            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            {
+                switch (num)
+                {
+                    case 1:
+                        {
+                            if ((object)a == null)
+                            {
+                                ProtoModels.InvitableFriends.InvitableFriend invitableFriend = new ProtoModels.InvitableFriends.InvitableFriend();
+                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend, b);
+                                a = invitableFriend;
+                            }
+                            string text = b.ReadString();
+                            if (text != null)
+                            {
+                                a.id = text;
+                            }
+                            break;
+                        }
+                    case 2:
+                        {
+                            if ((object)a == null)
+                            {
+                                ProtoModels.InvitableFriends.InvitableFriend invitableFriend2 = new ProtoModels.InvitableFriends.InvitableFriend();
+                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend2, b);
+                                a = invitableFriend2;
+                            }
+                            string text2 = b.ReadString();
+                            if (text2 != null)
+                            {
+                                a.name = text2;
+                            }
+                            break;
+                        }
+                    case 3:
+                        {
+                            if ((object)a == null)
+                            {
+                                ProtoModels.InvitableFriends.InvitableFriend invitableFriend3 = new ProtoModels.InvitableFriends.InvitableFriend();
+                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend3, b);
+                                a = invitableFriend3;
+                            }
+                            ProtoModels.InvitableFriends.InvitableFriend.Picture picture = a.picture;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                            ProtoModels.InvitableFriends.InvitableFriend.Picture picture2 = ProtoSerializer.Read(picture, b);
+                            ProtoBuf.ProtoReader.EndSubItem(token, b);
+                            if (picture2 != null)
+                            {
+                                a.picture = picture2;
+                            }
+                            break;
+                        }
+                    default:
+                        {
+                            if ((object)a == null)
+                            {
+                                ProtoModels.InvitableFriends.InvitableFriend invitableFriend4 = new ProtoModels.InvitableFriends.InvitableFriend();
+                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend4, b);
+                                a = invitableFriend4;
+                            }
+                            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                            break;
+                        }
+                }
+            }
+            if ((object)a == null)
+            {
+                ProtoModels.InvitableFriends.InvitableFriend invitableFriend5 = new ProtoModels.InvitableFriends.InvitableFriend();
+                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend5, b);
+                a = invitableFriend5;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Writes a friend's picture, which has no members: only its extension data.
+        /// </summary>
+        private static void Write(ProtoModels.InvitableFriends.InvitableFriend.Picture a, ProtoBuf.ProtoWriter b)
+        {
+            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.InvitableFriends.InvitableFriend.Picture)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InvitableFriends.InvitableFriend.Picture), ((object)a).GetType());
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        }
+        private static ProtoModels.InvitableFriends.InvitableFriend.Picture Read(ProtoModels.InvitableFriends.InvitableFriend.Picture a, ProtoBuf.ProtoReader b)
+        {
+            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            {
+                if ((object)a == null)
+                {
+                    ProtoModels.InvitableFriends.InvitableFriend.Picture picture = new ProtoModels.InvitableFriends.InvitableFriend.Picture();
+                    ProtoBuf.ProtoReader.NoteObject((object)picture, b);
+                    a = picture;
+                }
+                b.AppendExtensionData((ProtoBuf.IExtensible)a);
+            }
+            if ((object)a == null)
+            {
+                ProtoModels.InvitableFriends.InvitableFriend.Picture picture2 = new ProtoModels.InvitableFriends.InvitableFriend.Picture();
+                ProtoBuf.ProtoReader.NoteObject((object)picture2, b);
+                a = picture2;
+            }
+            return a;
         }
     }

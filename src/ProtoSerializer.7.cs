@@ -932,4 +932,105 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteInt32(obj.score, writer);
 		}
 	}
+
+	/// <summary>
+	/// Reads the ball list from field 1 and the score from field 2; unknown fields are skipped.
+	/// </summary>
+	private static ProtoModels.Snooker.BoardState Read(ProtoModels.Snooker.BoardState value, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					ProtoModels.Snooker.BoardState boardState = new ProtoModels.Snooker.BoardState();
+					ProtoReader.NoteObject((object)boardState, reader);
+					value = boardState;
+				}
+				List<ProtoModels.Snooker.BoardState.BallState> list = value.state;
+				if (list == null)
+				{
+					list = new List<ProtoModels.Snooker.BoardState.BallState>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<ProtoModels.Snooker.BoardState.BallState> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					ProtoModels.Snooker.BoardState.BallState from = ProtoSerializer.Read((ProtoModels.Snooker.BoardState.BallState)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list2.Add(from);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					ProtoModels.Snooker.BoardState boardState2 = new ProtoModels.Snooker.BoardState();
+					ProtoReader.NoteObject((object)boardState2, reader);
+					value = boardState2;
+				}
+				int score = reader.ReadInt32();
+				value.score = score;
+				continue;
+			}
+			}
+			if (value == null)
+			{
+				ProtoModels.Snooker.BoardState boardState3 = new ProtoModels.Snooker.BoardState();
+				ProtoReader.NoteObject((object)boardState3, reader);
+				value = boardState3;
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			ProtoModels.Snooker.BoardState boardState4 = new ProtoModels.Snooker.BoardState();
+			ProtoReader.NoteObject((object)boardState4, reader);
+			value = boardState4;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// A ball state has no fields, so only the exact-type check runs and nothing is written.
+	/// </summary>
+	private static void Write(ProtoModels.Snooker.BoardState.BallState obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(ProtoModels.Snooker.BoardState.BallState))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.BoardState.BallState), obj.GetType());
+		}
+	}
+
+	/// <summary>
+	/// Skips every field, as a ball state keeps no extension data, and still returns an object.
+	/// </summary>
+	private static ProtoModels.Snooker.BoardState.BallState Read(ProtoModels.Snooker.BoardState.BallState value, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (value == null)
+			{
+				ProtoModels.Snooker.BoardState.BallState boardState_BallState = new ProtoModels.Snooker.BoardState.BallState();
+				ProtoReader.NoteObject((object)boardState_BallState, reader);
+				value = boardState_BallState;
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			ProtoModels.Snooker.BoardState.BallState boardState_BallState2 = new ProtoModels.Snooker.BoardState.BallState();
+			ProtoReader.NoteObject((object)boardState_BallState2, reader);
+			value = boardState_BallState2;
+		}
+		return value;
+	}
 }

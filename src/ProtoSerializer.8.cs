@@ -6,6 +6,104 @@ using ProtoModels.Snooker.Challenge;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
+	static void Write(BallSetting instance, ProtoWriter dest)
+	{
+		if ((object)instance.GetType() != (object)typeof(BallSetting))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(BallSetting), instance.GetType());
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+	static BallSetting Read(BallSetting instance, ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			if(instance == null)
+			{
+				instance = new BallSetting();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if(instance == null)
+		{
+			instance = new BallSetting();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+	static void Write(TableState instance, ProtoWriter dest)
+	{
+		if ((object)instance.GetType() != (object)typeof(TableState))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(TableState), instance.GetType());
+		}
+		BallSetting cueBall = instance.cueBall;
+		if(cueBall != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			SubItemToken subItemToken = ProtoWriter.StartSubItem(cueBall, dest);
+			ProtoSerializer.Write(cueBall, dest);
+			ProtoWriter.EndSubItem(subItemToken, dest);
+		}
+		List<BallSetting> balls = instance.balls;
+		if(balls != null)
+		{
+			foreach (BallSetting ball in balls)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				SubItemToken subItemToken = ProtoWriter.StartSubItem(ball, dest);
+				ProtoSerializer.Write(ball, dest);
+				ProtoWriter.EndSubItem(subItemToken, dest);
+			}
+		}
+		InternalVector3 velocityDirection = instance.velocityDirection;
+		if(velocityDirection != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			SubItemToken subItemToken = ProtoWriter.StartSubItem(velocityDirection, dest);
+			ProtoSerializer.Write(velocityDirection, dest);
+			ProtoWriter.EndSubItem(subItemToken, dest);
+		}
+		float power = instance.power;
+		if(power != 0f)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(power, dest);
+		}
+		InternalVector2 spin = instance.spin;
+		if(spin != null)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+			SubItemToken subItemToken = ProtoWriter.StartSubItem(spin, dest);
+			ProtoSerializer.Write(spin, dest);
+			ProtoWriter.EndSubItem(subItemToken, dest);
+		}
+		float spinMult = instance.spinMult;
+		if(spinMult != 0f)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(spinMult, dest);
+		}
+		InternalVector3 velocity = instance.velocity;
+		if(velocity != null)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+			SubItemToken subItemToken = ProtoWriter.StartSubItem(velocity, dest);
+			ProtoSerializer.Write(velocity, dest);
+			ProtoWriter.EndSubItem(subItemToken, dest);
+		}
+		InternalVector3 angleVelocity = instance.angleVelocity;
+		if(angleVelocity != null)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+			SubItemToken subItemToken = ProtoWriter.StartSubItem(angleVelocity, dest);
+			ProtoSerializer.Write(angleVelocity, dest);
+			ProtoWriter.EndSubItem(subItemToken, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
 	private static TableState Read(TableState instance, ProtoReader source)
 	{
 		int field;

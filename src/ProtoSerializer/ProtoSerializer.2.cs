@@ -235,6 +235,32 @@ using pb = global::ProtoBuf;
             return obj;
         }
         /// <summary>
+        /// LeagueMemberDAO has no fields, so only the type check runs and nothing is written.
+        /// </summary>
+        private static void Write(global::ProtoModels.LeagueMemberDAO obj, global::ProtoBuf.ProtoWriter dest)
+        {
+            // sanity check; we don't claim to fully handle this path
+            if(obj.GetType() != typeof (global::ProtoModels.LeagueMemberDAO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoModels.LeagueMemberDAO), obj.GetType());
+
+        }
+        /// <summary>
+        /// Every field is skipped; the object is still created, so the result is never null.
+        /// </summary>
+        private static ProtoModels.LeagueMemberDAO Read(ProtoModels.LeagueMemberDAO obj, ProtoReader source)
+        {
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
+                switch (field)
+                {
+                    default:
+                        if (obj == null) { obj = new global::ProtoModels.LeagueMemberDAO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        source.SkipField();
+                        break;
+                }
+            if (obj == null) { obj = new global::ProtoModels.LeagueMemberDAO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+            return obj;
+        }
+        /// <summary>
         /// Each participant is its own field-1 entry, so a list of three members writes three
         /// consecutive length-prefixed sub-items, and an empty or null list writes none. Strings
         /// are omitted only when null; an empty string is still written as a tag followed by length
@@ -673,6 +699,42 @@ using pb = global::ProtoBuf;
                 ProtoWriter.EndSubItem(tok, dest);
             }
 
+        }
+        /// <summary>
+        /// Reads both nested messages into the existing objects when present, and the flag.
+        /// Unknown fields are skipped.
+        /// </summary>
+        private static ProtoModels.WinningsDAO Read(ProtoModels.WinningsDAO obj, ProtoReader source)
+        {
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
+                switch (field)
+                {
+                    case 1: // winningsLead
+                        if (obj == null) { obj = new global::ProtoModels.WinningsDAO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var sub1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var tmpwinningsLead = Read(obj.winningsLead, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(sub1, source);
+                        if(tmpwinningsLead != null) obj.winningsLead = tmpwinningsLead;
+                        break;
+                    case 2: // ackReceived
+                        if (obj == null) { obj = new global::ProtoModels.WinningsDAO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        obj.ackReceived = source.ReadBoolean();
+                        break;
+                    case 3: // combWinningsLead
+                        if (obj == null) { obj = new global::ProtoModels.WinningsDAO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        var sub3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var tmpcombWinningsLead = Read(obj.combWinningsLead, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(sub3, source);
+                        if(tmpcombWinningsLead != null) obj.combWinningsLead = tmpcombWinningsLead;
+                        break;
+                    default:
+                        if (obj == null) { obj = new global::ProtoModels.WinningsDAO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                        source.SkipField();
+                        break;
+                }
+            if (obj == null) { obj = new global::ProtoModels.WinningsDAO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+            return obj;
         }
         #endregion
     }

@@ -496,6 +496,99 @@
         }
       }
     }
+    private static global::ProtoModels.Snooker.PlayerBreak.PlayerTurn Read(global::ProtoModels.Snooker.PlayerBreak.PlayerTurn value, global::ProtoBuf.ProtoReader source)
+    {
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          case 1:
+            {
+              if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+              var obj = value.pottedBalls;
+              var oldObj = obj;
+              if(obj == null) obj = new global::System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.RecBall>();
+              var field = source.FieldNumber;
+              do
+              {
+                var subValue = obj;
+                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                var newVal = Read((global::ProtoModels.Snooker.RecMatch.RecBall) null, source);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                subValue.Add(newVal);
+              } while (source.TryReadFieldHeader(field));
+              var newObj = ReferenceEquals(oldObj, obj) ? null : obj;
+              if (newObj != null)
+              {
+                value.pottedBalls = newObj;
+              }
+              continue;
+            }
+          case 2:
+            if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+            value.isFreeBall = source.ReadBoolean();
+            break;
+          case 3:
+            if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+            value.isSnookered = source.ReadBoolean();
+            break;
+          case 4:
+            if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+            value.turnFinishReason = source.ReadInt32();
+            break;
+          case 5:
+            if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+            value.turnNumber = source.ReadInt32();
+            break;
+          case 6:
+            {
+              if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+              var oldVal = value.motionVelocity;
+              var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              var newVal = Read(oldVal, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              if (newVal != null)
+              {
+                value.motionVelocity = newVal;
+              }
+              continue;
+            }
+          case 7:
+            {
+              if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+              var oldVal = value.motionAngularVelocity;
+              var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              var newVal = Read(oldVal, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              if (newVal != null)
+              {
+                value.motionAngularVelocity = newVal;
+              }
+              continue;
+            }
+          case 8:
+            {
+              if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+              var oldVal = value.playerTurnPosition;
+              var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              var newVal = Read(oldVal, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              if (newVal != null)
+              {
+                value.playerTurnPosition = newVal;
+              }
+              continue;
+            }
+          default:
+            if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+            source.SkipField();
+            break;
+        }
+      }
+      if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::ProtoModels.Snooker.PlayerBreak.PlayerTurn(), source);
+      return value;
+    }
   }
 
 #pragma warning restore CS1591, CS0612, CS3021
