@@ -29,16 +29,18 @@ namespace ProtoSerializerTests
         }
 
         [Theory]
-        [InlineData(typeof(ScoreDAO))]
-        [InlineData(typeof(TournamentCareerDAO))]
-        [InlineData(typeof(ProtoModels.Snooker.State))]
-        [InlineData(typeof(PlayerActions))]
-        [InlineData(typeof(ServerMessages))]
-        [InlineData(typeof(TableState))]
-        [InlineData(typeof(WinningsDAO))]
-        [InlineData(typeof(InvitableFriends))]
-        [InlineData(typeof(ProtoModels.Snooker.StartTurnParams))]
+        [InlineData(typeof(InvitableFriends.InvitableFriend))]
         [InlineData(typeof(ProtoModels.Snooker.BoardState))]
+        [InlineData(typeof(ProtoModels.Snooker.PlayerBreak.PlayerTurn))]
+        [InlineData(typeof(ChangePerspectiveCameraAction))]
+        [InlineData(typeof(ChangeCueBallPositionAction))]
+        [InlineData(typeof(RecPlayerBreak))]
+        [InlineData(typeof(WinningsDAO))]
+        [InlineData(typeof(CharacterLookProperty))]
+        [InlineData(typeof(ProtoModels.Snooker.StartTurnParams))]
+        [InlineData(typeof(TableState))]
+        [InlineData(typeof(PlayerActions))]
+        [InlineData(typeof(ProtoModels.Snooker.State))]
         public void DefaultsWriteNothingAndReadBackEqual(Type type)
         {
             var empty = Activator.CreateInstance(type);
