@@ -149,6 +149,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok13, source);
                         __column17.Add(__column18);
                     } while (source.TryReadFieldHeader(colpos_1));
+                    obj.changeAimActions = __column11;
                 } continue;
                 case 2: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column7 = obj.changeSpinAction ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeSpinAction>();
@@ -159,6 +160,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok9, source);
                         __column13.Add(__column14);
                     } while (source.TryReadFieldHeader(colpos_2));
+                    obj.changeSpinAction = __column7;
                 } continue;
                 case 3: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column3 = obj.changePowerActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangePowerAction>();
@@ -169,6 +171,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok5, source);
                         __column9.Add(__column10);
                     } while (source.TryReadFieldHeader(colpos_3));
+                    obj.changePowerActions = __column3;
                 } continue;
                 case 4: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column15 = obj.manipulateCameraActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ManipulateCameraAction>();
@@ -179,6 +182,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok17, source);
                         __column21.Add(__column22);
                     } while (source.TryReadFieldHeader(colpos_4));
+                    obj.manipulateCameraActions = __column15;
                 } continue;
                 case 5: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column10 = obj.walkAroundTableAction ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.WalkAroundTableAction>();
@@ -189,6 +193,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok12, source);
                         __column16.Add(__column17);
                     } while (source.TryReadFieldHeader(colpos_5));
+                    obj.walkAroundTableAction = __column10;
                 } continue;
                 case 6: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column8 = obj.changeCueAimActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction>();
@@ -199,6 +204,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok10, source);
                         __column14.Add(__column15);
                     } while (source.TryReadFieldHeader(colpos_6));
+                    obj.changeCueAimActions = __column8;
                 } continue;
                 case 7: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column4 = obj.changeCueHitActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction>();
@@ -209,6 +215,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok6, source);
                         __column10.Add(__column11);
                     } while (source.TryReadFieldHeader(colpos_7));
+                    obj.changeCueHitActions = __column4;
                 } continue;
                 case 8: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column16 = obj.changeCueShowActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction>();
@@ -219,6 +226,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok18, source);
                         __column22.Add(__column23);
                     } while (source.TryReadFieldHeader(colpos_8));
+                    obj.changeCueShowActions = __column16;
                 } continue;
                 case 9: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column12 = obj.changePerspectiveCameraActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangePerspectiveCameraAction>();
@@ -229,6 +237,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok14, source);
                         __column18.Add(__column19);
                     } while (source.TryReadFieldHeader(colpos_9));
+                    obj.changePerspectiveCameraActions = __column12;
                 } continue;
                 case 10: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column1 = obj.changeCueBallPositionActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction>();
@@ -239,6 +248,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok3, source);
                         __column7.Add(__column8);
                     } while (source.TryReadFieldHeader(colpos_10));
+                    obj.changeCueBallPositionActions = __column1;
                 } continue;
                 case 11: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column13 = obj.changeObjectReboundActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeObjectReboundAction>();
@@ -249,6 +259,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok15, source);
                         __column19.Add(__column20);
                     } while (source.TryReadFieldHeader(colpos_11));
+                    obj.changeObjectReboundActions = __column13;
                 } continue;
                 case 12: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column6 = obj.changeCueReboundActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction>();
@@ -259,6 +270,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok8, source);
                         __column12.Add(__column13);
                     } while (source.TryReadFieldHeader(colpos_12));
+                    obj.changeCueReboundActions = __column6;
                 } continue;
                 case 13: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column2 = obj.changeCueDirectionActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction>();
@@ -269,6 +281,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok4, source);
                         __column8.Add(__column9);
                     } while (source.TryReadFieldHeader(colpos_13));
+                    obj.changeCueDirectionActions = __column2;
                 } continue;
                 case 14: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     var __column14 = obj.changeReboundShowActions ?? new System.Collections.Generic.List<global::ProtoModels.Snooker.RecMatch.ChangeReboundShowAction>();
@@ -279,6 +292,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok16, source);
                         __column20.Add(__column21);
                     } while (source.TryReadFieldHeader(colpos_14));
+                    obj.changeReboundShowActions = __column14;
                 } continue;
                 default: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.PlayerActions(), source); }
                     source.AppendExtensionData(obj);
@@ -361,6 +375,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(__tok1, source);
                         __column2.Add(__column3);
                     } while (source.TryReadFieldHeader(colpos_2));
+                    obj.playerTurns = __column1;
                 } continue;
                 default: { if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::ProtoModels.Snooker.RecMatch.RecPlayerBreak(), source); }
                     source.AppendExtensionData(obj);

@@ -186,6 +186,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					files.Add(cloudSyncFile);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
+				obj.files = files;
 				continue;
 			}
 			case 2:
@@ -688,6 +689,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					segmentedLeaderboards.Add(segmentedLeaderboard);
 				}
 				while (reader.TryReadFieldHeader(competitionIndex));
+				obj.segmentedLeaderboards = segmentedLeaderboards;
 				continue;
 			}
 			case 3:
@@ -712,6 +714,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					nonSegmentedLeaderboards.Add(leaderboard);
 				}
 				while (reader.TryReadFieldHeader(competitionIndex));
+				obj.nonSegmentedLeaderboards = nonSegmentedLeaderboards;
 				continue;
 			}
 			case 4:

@@ -73,6 +73,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						list2.Add(segmentedLeaderboard);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
+					obj.segmentedLeaderboards = list;
 					break;
 				}
 				case 5:
@@ -98,6 +99,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						list4.Add(leaderboard);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
+					obj.nonSegmentedLeaderboards = list3;
 					break;
 				}
 				case 6:
@@ -565,6 +567,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						list2.Add(friendProfileData);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
+					obj.profiles = list;
 					break;
 				}
 				default:
@@ -709,6 +712,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						list2.Add(cloudSyncFile);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
+					obj.files = list;
 					break;
 				}
 				default:

@@ -1078,6 +1078,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                 list.Add(item);
                             }
                             while (b.TryReadFieldHeader(fieldNumber));
+                            a.data = list;
                             break;
                         }
                     default:

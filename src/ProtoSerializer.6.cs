@@ -59,6 +59,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				list0.Add(Read((ProtoModels.PlayerPositions.PlayerPosition)null, source));
 				ProtoReader.EndSubItem(token0, source);
 			} while (source.TryReadFieldHeader(field0));
+			obj.players = list0;
 			break;
 		default:
 			if (obj == null) ProtoReader.NoteObject(obj = new ProtoModels.PlayerPositions(), source);
@@ -162,6 +163,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				list0.Add(Read((ProtoModels.PlayerPositions.PlayerPosition.LeadPosition)null, source));
 				ProtoReader.EndSubItem(token0, source);
 			} while (source.TryReadFieldHeader(field0));
+			obj.leadPositions = list0;
 			break;
 		default:
 			if (obj == null) ProtoReader.NoteObject(obj = new ProtoModels.PlayerPositions.PlayerPosition(), source);
@@ -503,6 +505,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				list0.Add(Read((ProtoModels.ServerMessages.GGServerMessage)null, source));
 				ProtoReader.EndSubItem(token0, source);
 			} while (source.TryReadFieldHeader(field0));
+			obj.messages = list0;
 			break;
 		default:
 			if (obj == null) ProtoReader.NoteObject(obj = new ProtoModels.ServerMessages(), source);

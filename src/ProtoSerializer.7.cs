@@ -207,6 +207,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					list.Add(from2);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
+				value.attachments = attachments;
 				continue;
 			}
 			case 7:
@@ -327,6 +328,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					list2.Add(from);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
+				value.args = list;
 				continue;
 			}
 			}
@@ -966,6 +968,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					list2.Add(from);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
+				value.state = list;
 				continue;
 			}
 			case 2:

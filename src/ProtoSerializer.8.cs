@@ -148,6 +148,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						list.Add(local2);
 					}
 					while (source.TryReadFieldHeader(num1));
+					instance.balls = balls;
 				break;
 				case 3:
 					if(instance == null)

@@ -83,13 +83,19 @@ namespace ProtoSerializerTests
                 AssertSame(field.GetValue(expected), field.GetValue(actual), path + "." + field.Name);
         }
 
-        // Fills an object of the type, writes it, reads it back and compares every field.
+        // Fills an object of the type, writes it, reads it back and compares every field; then reads
+        // the same bytes into an instance whose lists are null, which must end up holding them.
         public static void RoundTrip(Type type)
         {
             var original = Fill(type);
-            var back = Read(Bytes(original), type);
+            var bytes = Bytes(original);
+            var back = Read(bytes, type);
             Assert.NotSame(original, back);
             AssertSame(original, back, type.Name);
+            var blank = Activator.CreateInstance(type);
+            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+                if (typeof(IList).IsAssignableFrom(field.FieldType)) field.SetValue(blank, null);
+            AssertSame(original, Read(bytes, type, blank), type.Name);
         }
     }
 }

@@ -50,6 +50,7 @@ namespace ProtoSerializerTests
         [InlineData(typeof(FBModels.Response))]
         [InlineData(typeof(FBLogin))]
         [InlineData(typeof(FriendsProfiles))]
+        [InlineData(typeof(FriendsProfiles.FriendProfileData))]
         [InlineData(typeof(InvitableFriends))]
         public void SocialData(Type type) => RoundTrip(type);
 
@@ -66,10 +67,13 @@ namespace ProtoSerializerTests
         [InlineData(typeof(CombinationLeads))]
         [InlineData(typeof(CompetitionMessage))]
         [InlineData(typeof(PlayerPositions))]
+        [InlineData(typeof(PlayerPositions.PlayerPosition))]
         public void LeaderboardsAndCompetitions(Type type) => RoundTrip(type);
 
         [Theory]
         [InlineData(typeof(ServerMessages))]
+        [InlineData(typeof(ServerMessages.GGServerMessage))]
+        [InlineData(typeof(ServerMessages.GGServerMessage.Attachment))]
         [InlineData(typeof(StatusMessage))]
         public void ServerMessagesJob(Type type) => RoundTrip(type);
 
@@ -78,6 +82,7 @@ namespace ProtoSerializerTests
         [InlineData(typeof(GGPhyTransform))]
         [InlineData(typeof(GGPhyMotionParams))]
         [InlineData(typeof(TableState))]
+        [InlineData(typeof(BoardState))]
         [InlineData(typeof(ProtoModels.Snooker.Vector2))]
         [InlineData(typeof(ProtoModels.Snooker.Vector3))]
         [InlineData(typeof(ProtoModels.Snooker.Vector4))]
