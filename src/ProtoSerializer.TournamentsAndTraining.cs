@@ -13,9 +13,6 @@ using global::System;
 using global::System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
-using global::System.ComponentModel;
-using global::System.Text;
-using pb = global::ProtoBuf;
 
     public sealed partial class ProtoSerializer : TypeModel
     {
