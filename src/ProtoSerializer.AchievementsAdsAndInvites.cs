@@ -7,49 +7,49 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// length-delimited sub-item. A field holding its default is left out, so an achievement
         /// with every field at zero or null produces an empty body, which is still a valid message.
         /// </summary>
-        private static void Write(ProtoModels.GameplayAchievementDAO a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.GameplayAchievementDAO obj, ProtoBuf.ProtoWriter writer)
         {
             // Only this exact type's fields are written, so a derived instance would silently lose
             // its extra members; it is rejected with an exception instead. A null argument also
             // fails here, because GetType is called on it.
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.GameplayAchievementDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.GameplayAchievementDAO), ((object)a).GetType());
+            if (obj.GetType() != typeof(ProtoModels.GameplayAchievementDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.GameplayAchievementDAO), obj.GetType());
             // Zero is the protobuf default for an integer, so it is not written. On read the field
             // then keeps whatever value a freshly built object starts with. A nonzero value such
             // as 300 is written as a one-byte tag, (1 << 3) | 0 = 0x08 for field 1 as a varint,
             // followed by the varint bytes 0xAC 0x02.
-            int num = a.scoreAchieved;
+            int num = obj.scoreAchieved;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // The same zero rule applies to stageReported, under field 2, whose varint tag is (2
             // << 3) | 0 = 0x10.
-            num = a.stageReported;
+            num = obj.stageReported;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // Only null is skipped, so an empty name is still written: tag 0x1A, which is (3 << 3)
             // | 2 for a length-delimited field, followed by a length of zero.
-            string str = a.name;
+            string str = obj.name;
             if (str != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str, writer);
             }
             // The list is written unpacked: every element repeats its own field-4 header (0x22)
             // and its own length-prefixed string. A null list and an empty list both produce no
             // bytes, so the reader cannot tell them apart.
-            System.Collections.Generic.List<string> collection = a.items;
+            System.Collections.Generic.List<string> collection = obj.items;
             if (collection != null)
             {
                 System.Collections.Generic.List<string> toWrite = collection;
                 foreach (string value in toWrite)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-                    ProtoBuf.ProtoWriter.WriteString(value, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(value, writer);
                 }
             }
         }
@@ -60,13 +60,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// appended to its list. The result is never null, because an instance is created either on
         /// the first field seen or after the loop when there were no fields.
         /// </summary>
-        private static ProtoModels.GameplayAchievementDAO Read(ProtoModels.GameplayAchievementDAO a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.GameplayAchievementDAO Read(ProtoModels.GameplayAchievementDAO obj, ProtoBuf.ProtoReader reader)
         {
             // ReadFieldHeader returns the next field number and returns zero at the end of the
             // message or of the enclosing sub-item, which ends the loop. Fields may arrive in any
             // order. A scalar that appears twice takes its last value, because each case simply
             // assigns.
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
@@ -76,59 +76,59 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             // through NoteObject before any value is stored on it. Every case
                             // repeats this block because any field number may be the first one
                             // encountered.
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameplayAchievementDAO gameplayAchievementDAO = new ProtoModels.GameplayAchievementDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementDAO, b);
-                                a = gameplayAchievementDAO;
+                                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementDAO, reader);
+                                obj = gameplayAchievementDAO;
                             }
                             // ReadInt32 decodes the varint written by WriteInt32; for example, the
                             // bytes 0xAC 0x02 give 300.
-                            int num2 = b.ReadInt32();
-                            a.scoreAchieved = num2;
+                            int num2 = reader.ReadInt32();
+                            obj.scoreAchieved = num2;
                             break;
                         }
                     case 2:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameplayAchievementDAO gameplayAchievementDAO2 = new ProtoModels.GameplayAchievementDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementDAO2, b);
-                                a = gameplayAchievementDAO2;
+                                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementDAO2, reader);
+                                obj = gameplayAchievementDAO2;
                             }
-                            int num3 = b.ReadInt32();
-                            a.stageReported = num3;
+                            int num3 = reader.ReadInt32();
+                            obj.stageReported = num3;
                             break;
                         }
                     case 3:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameplayAchievementDAO gameplayAchievementDAO3 = new ProtoModels.GameplayAchievementDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementDAO3, b);
-                                a = gameplayAchievementDAO3;
+                                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementDAO3, reader);
+                                obj = gameplayAchievementDAO3;
                             }
                             // Only a non-null string replaces the current name, so a null result
                             // keeps the existing value, while an empty string does overwrite it.
-                            string text = b.ReadString();
+                            string text = reader.ReadString();
                             if (text != null)
                             {
-                                a.name = text;
+                                obj.name = text;
                             }
                             break;
                         }
                     case 4:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameplayAchievementDAO gameplayAchievementDAO4 = new ProtoModels.GameplayAchievementDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementDAO4, b);
-                                a = gameplayAchievementDAO4;
+                                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementDAO4, reader);
+                                obj = gameplayAchievementDAO4;
                             }
                             // list2 remembers which list the object held on entry. If that list
                             // exists, new strings are appended to it in place; otherwise a fresh
                             // list is built here and attached afterwards.
-                            System.Collections.Generic.List<string> list = a.items;
+                            System.Collections.Generic.List<string> list = obj.items;
                             System.Collections.Generic.List<string> list2 = list;
                             if (list == null)
                             {
@@ -140,24 +140,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             // in one pass, and any other header is left for the outer loop. A
                             // later, separate run of field 4 enters this case again and appends to
                             // the same list.
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             // The first element is read unconditionally, because the header that
                             // selected this case has already been consumed; the loop condition
                             // only looks ahead for further elements.
                             do
                             {
-                                list.Add(b.ReadString());
+                                list.Add(reader.ReadString());
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             // When the object already owned the list, the strings went straight
                             // into it and no assignment is needed, so list2 becomes null. When a
                             // new list was created, list2 differs from it and the new list is
                             // stored. For example, items null on entry with two strings read gives
                             // a new two-element list assigned to items.
-                            list2 = ((object)list2 == (object)list) ? null : list;
+                            list2 = (list2 == list) ? null : list;
                             if (list2 != null)
                             {
-                                a.items = list2;
+                                obj.items = list2;
                             }
                             break;
                         }
@@ -167,13 +167,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // fields are dropped and are not written back.
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameplayAchievementDAO gameplayAchievementDAO5 = new ProtoModels.GameplayAchievementDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementDAO5, b);
-                                a = gameplayAchievementDAO5;
+                                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementDAO5, reader);
+                                obj = gameplayAchievementDAO5;
                             }
-                            b.SkipField();
+                            reader.SkipField();
                             break;
                         }
                 }
@@ -181,13 +181,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // Reached only when the message held no fields at all, such as an achievement whose
             // values were all defaults when written; an empty instance is returned so callers
             // never receive null.
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.GameplayAchievementDAO gameplayAchievementDAO6 = new ProtoModels.GameplayAchievementDAO();
-                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementDAO6, b);
-                a = gameplayAchievementDAO6;
+                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementDAO6, reader);
+                obj = gameplayAchievementDAO6;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
@@ -195,10 +195,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// message. Elements are emitted in list order, and the reader appends them in the same
         /// order.
         /// </summary>
-        private static void Write(ProtoModels.GameplayAchievementsDAO a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.GameplayAchievementsDAO obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.GameplayAchievementsDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.GameplayAchievementsDAO), ((object)a).GetType());
-            System.Collections.Generic.List<ProtoModels.GameplayAchievementDAO> list = a.achievements;
+            if (obj.GetType() != typeof(ProtoModels.GameplayAchievementsDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.GameplayAchievementsDAO), obj.GetType());
+            System.Collections.Generic.List<ProtoModels.GameplayAchievementDAO> list = obj.achievements;
             if (list != null)
             {
                 System.Collections.Generic.List<ProtoModels.GameplayAchievementDAO> gameplayAchievementDAO = list;
@@ -206,16 +206,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // Nested messages use the length-delimited wire type, so each element starts
                     // with the header (1 << 3) | 2 = 0x0A.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                     // StartSubItem opens a length-prefixed region for this element. The length can
                     // only be settled once the body is complete, which EndSubItem does. The token
                     // pairs the two calls, so every StartSubItem must be closed by its own
                     // EndSubItem in order, including those for messages nested inside the body.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     // Recurses into the single-achievement writer above, which also throws on a
                     // null element because it calls GetType on it.
-                    ProtoSerializer.Write(item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    ProtoSerializer.Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -224,75 +224,75 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// single reader. Each element is decoded as a fresh object inside its own length limit and
         /// appended to achievements.
         /// </summary>
-        private static ProtoModels.GameplayAchievementsDAO Read(ProtoModels.GameplayAchievementsDAO a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.GameplayAchievementsDAO Read(ProtoModels.GameplayAchievementsDAO obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
                     case 1:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameplayAchievementsDAO gameplayAchievementsDAO = new ProtoModels.GameplayAchievementsDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementsDAO, b);
-                                a = gameplayAchievementsDAO;
+                                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementsDAO, reader);
+                                obj = gameplayAchievementsDAO;
                             }
                             // Merging into an object that already has achievements adds the
                             // decoded ones after the existing entries rather than replacing them.
-                            System.Collections.Generic.List<ProtoModels.GameplayAchievementDAO> list = a.achievements;
+                            System.Collections.Generic.List<ProtoModels.GameplayAchievementDAO> list = obj.achievements;
                             System.Collections.Generic.List<ProtoModels.GameplayAchievementDAO> list2 = list;
                             if (list == null)
                             {
                                 list = new System.Collections.Generic.List<ProtoModels.GameplayAchievementDAO>();
                             }
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
                                 // StartSubItem reads the element's length prefix and restricts the
                                 // reader to that many bytes. The inner Read therefore sees field
                                 // number zero exactly at the element's end, instead of running on
                                 // into the container's next field.
-                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Passing null makes every element a new object rather than a
                                 // merge into an earlier one.
-                                ProtoModels.GameplayAchievementDAO item = ProtoSerializer.Read((ProtoModels.GameplayAchievementDAO)null, b);
+                                ProtoModels.GameplayAchievementDAO item = ProtoSerializer.Read((ProtoModels.GameplayAchievementDAO)null, reader);
                                 // EndSubItem restores the outer limit and must follow the inner
                                 // Read; the container loop then continues from the first byte
                                 // after the element.
-                                ProtoBuf.ProtoReader.EndSubItem(token, b);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             // As with the string list, an existing achievements list is extended
                             // in place, and only a newly created list has to be assigned back.
-                            list2 = ((object)list2 == (object)list) ? null : list;
+                            list2 = (list2 == list) ? null : list;
                             if (list2 != null)
                             {
-                                a.achievements = list2;
+                                obj.achievements = list2;
                             }
                             break;
                         }
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameplayAchievementsDAO gameplayAchievementsDAO2 = new ProtoModels.GameplayAchievementsDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementsDAO2, b);
-                                a = gameplayAchievementsDAO2;
+                                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementsDAO2, reader);
+                                obj = gameplayAchievementsDAO2;
                             }
-                            b.SkipField();
+                            reader.SkipField();
                             break;
                         }
                 }
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.GameplayAchievementsDAO gameplayAchievementsDAO3 = new ProtoModels.GameplayAchievementsDAO();
-                ProtoBuf.ProtoReader.NoteObject((object)gameplayAchievementsDAO3, b);
-                a = gameplayAchievementsDAO3;
+                ProtoBuf.ProtoReader.NoteObject(gameplayAchievementsDAO3, reader);
+                obj = gameplayAchievementsDAO3;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
@@ -300,140 +300,140 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// players, in fields 1 to 4. A counter at zero is simply absent, so a score with all four
         /// counters at zero encodes to an empty message.
         /// </summary>
-        private static void Write(ProtoModels.GameScoreDAO a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.GameScoreDAO obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.GameScoreDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.GameScoreDAO), ((object)a).GetType());
+            if (obj.GetType() != typeof(ProtoModels.GameScoreDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.GameScoreDAO), obj.GetType());
             // A negative value is still written as a varint. Under the standard protobuf encoding,
             // a negative int32 is sign-extended and takes ten bytes; for example, -1 becomes nine
             // 0xFF bytes followed by 0x01.
-            int num = a.player1Pts;
+            int num = obj.player1Pts;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
-            num = a.player1Games;
+            num = obj.player1Games;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
-            num = a.player2Pts;
+            num = obj.player2Pts;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
-            num = a.player2Games;
+            num = obj.player2Games;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
         }
         /// <summary>
         /// Decodes a match score. Each case assigns one counter, and a counter absent from the data
         /// keeps its value on entry, or the initial value of a newly created instance.
         /// </summary>
-        private static ProtoModels.GameScoreDAO Read(ProtoModels.GameScoreDAO a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.GameScoreDAO Read(ProtoModels.GameScoreDAO obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
                     case 1:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameScoreDAO gameScoreDAO = new ProtoModels.GameScoreDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameScoreDAO, b);
-                                a = gameScoreDAO;
+                                ProtoBuf.ProtoReader.NoteObject(gameScoreDAO, reader);
+                                obj = gameScoreDAO;
                             }
-                            int num4 = b.ReadInt32();
-                            a.player1Pts = num4;
+                            int num4 = reader.ReadInt32();
+                            obj.player1Pts = num4;
                             break;
                         }
                     case 2:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameScoreDAO gameScoreDAO2 = new ProtoModels.GameScoreDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameScoreDAO2, b);
-                                a = gameScoreDAO2;
+                                ProtoBuf.ProtoReader.NoteObject(gameScoreDAO2, reader);
+                                obj = gameScoreDAO2;
                             }
-                            int num2 = b.ReadInt32();
-                            a.player1Games = num2;
+                            int num2 = reader.ReadInt32();
+                            obj.player1Games = num2;
                             break;
                         }
                     case 3:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameScoreDAO gameScoreDAO3 = new ProtoModels.GameScoreDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameScoreDAO3, b);
-                                a = gameScoreDAO3;
+                                ProtoBuf.ProtoReader.NoteObject(gameScoreDAO3, reader);
+                                obj = gameScoreDAO3;
                             }
-                            int num5 = b.ReadInt32();
-                            a.player2Pts = num5;
+                            int num5 = reader.ReadInt32();
+                            obj.player2Pts = num5;
                             break;
                         }
                     case 4:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameScoreDAO gameScoreDAO4 = new ProtoModels.GameScoreDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameScoreDAO4, b);
-                                a = gameScoreDAO4;
+                                ProtoBuf.ProtoReader.NoteObject(gameScoreDAO4, reader);
+                                obj = gameScoreDAO4;
                             }
-                            int num3 = b.ReadInt32();
-                            a.player2Games = num3;
+                            int num3 = reader.ReadInt32();
+                            obj.player2Games = num3;
                             break;
                         }
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.GameScoreDAO gameScoreDAO5 = new ProtoModels.GameScoreDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)gameScoreDAO5, b);
-                                a = gameScoreDAO5;
+                                ProtoBuf.ProtoReader.NoteObject(gameScoreDAO5, reader);
+                                obj = gameScoreDAO5;
                             }
-                            b.SkipField();
+                            reader.SkipField();
                             break;
                         }
                 }
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.GameScoreDAO gameScoreDAO6 = new ProtoModels.GameScoreDAO();
-                ProtoBuf.ProtoReader.NoteObject((object)gameScoreDAO6, b);
-                a = gameScoreDAO6;
+                ProtoBuf.ProtoReader.NoteObject(gameScoreDAO6, reader);
+                obj = gameScoreDAO6;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Encodes the handedness enum as varint field 1 of its enclosing message. Unlike the class
         /// writers, it has no default check, so the header is written even for the value sent as 0.
         /// </summary>
-        private static void Write(ProtoModels.HandednessSettings a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.HandednessSettings obj, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // The wire numbers are fixed by these cases: leftHanded is sent as 0 and rightHanded
             // as 1. This mapping and the one in Read must change together, or values will swap on
             // a round trip.
-            switch (a)
+            switch (obj)
             {
                 case ProtoModels.HandednessSettings.leftHanded:
-                    ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case ProtoModels.HandednessSettings.rightHanded:
-                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 // A value outside the two cases, such as one cast from an arbitrary integer, makes
                 // ThrowEnumException raise an error after the field header has already been
                 // written.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -444,10 +444,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// rightHanded. Any other number, such as 2, raises an exception through ThrowEnumException
         /// rather than yielding an undefined enum value.
         /// </summary>
-        private static ProtoModels.HandednessSettings Read(ProtoModels.HandednessSettings a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.HandednessSettings Read(ProtoModels.HandednessSettings obj, ProtoBuf.ProtoReader reader)
         {
             ProtoModels.HandednessSettings result = default(ProtoModels.HandednessSettings);
-            int num = b.ReadInt32();
+            int num = reader.ReadInt32();
             switch (num)
             {
                 case 0:
@@ -457,7 +457,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     result = ProtoModels.HandednessSettings.rightHanded;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(ProtoModels.HandednessSettings), num);
+                    reader.ThrowEnumException(typeof(ProtoModels.HandednessSettings), num);
                     break;
             }
             return result;
@@ -467,10 +467,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// Writes the ad log in three parts: repeated nested entries in field 1, a 64-bit timestamp
         /// in field 2 and an integer in field 3. The two scalars are left out when they are zero.
         /// </summary>
-        private static void Write(ProtoModels.InAppAdsLogModel a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.InAppAdsLogModel obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.InAppAdsLogModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InAppAdsLogModel), ((object)a).GetType());
-            System.Collections.Generic.List<ProtoModels.AdLogModel> list = a.adLog;
+            if (obj.GetType() != typeof(ProtoModels.InAppAdsLogModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InAppAdsLogModel), obj.GetType());
+            System.Collections.Generic.List<ProtoModels.AdLogModel> list = obj.adLog;
             if (list != null)
             {
                 System.Collections.Generic.List<ProtoModels.AdLogModel> adLogModel = list;
@@ -479,118 +479,118 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // Each log entry becomes its own length-delimited field-1 record, tagged 0x0A
                     // and written through the AdLogModel writer between StartSubItem and
                     // EndSubItem.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
-                    ProtoSerializer.Write(item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    ProtoSerializer.Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // WriteInt64 emits a varint whose length grows with the magnitude of the value. Zero
             // is treated as unset and produces no bytes.
-            long num = a.lastSuccessfullsuccessPollUnixTimestamp;
+            long num = obj.lastSuccessfullsuccessPollUnixTimestamp;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
             // lastInterstitialClick follows the same zero-omission rule under field 3, tag 0x18.
-            int num2 = a.lastInterstitialClick;
+            int num2 = obj.lastInterstitialClick;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
         }
         /// <summary>
         /// Decodes the ad log. Entries are appended to any adLog list already present, and the two
         /// scalars are overwritten only when their fields appear.
         /// </summary>
-        private static ProtoModels.InAppAdsLogModel Read(ProtoModels.InAppAdsLogModel a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.InAppAdsLogModel Read(ProtoModels.InAppAdsLogModel obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
                     case 1:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsLogModel inAppAdsLogModel = new ProtoModels.InAppAdsLogModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsLogModel, b);
-                                a = inAppAdsLogModel;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsLogModel, reader);
+                                obj = inAppAdsLogModel;
                             }
-                            System.Collections.Generic.List<ProtoModels.AdLogModel> list = a.adLog;
+                            System.Collections.Generic.List<ProtoModels.AdLogModel> list = obj.adLog;
                             System.Collections.Generic.List<ProtoModels.AdLogModel> list2 = list;
                             if (list == null)
                             {
                                 list = new System.Collections.Generic.List<ProtoModels.AdLogModel>();
                             }
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each entry is built by the AdLogModel reader as a new object,
                                 // confined to the length given by its prefix.
-                                ProtoModels.AdLogModel item = ProtoSerializer.Read((ProtoModels.AdLogModel)null, b);
-                                ProtoBuf.ProtoReader.EndSubItem(token, b);
+                                ProtoModels.AdLogModel item = ProtoSerializer.Read((ProtoModels.AdLogModel)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             // An adLog list that existed on entry was filled in place; only a
                             // newly created list is stored back.
-                            list2 = ((object)list2 == (object)list) ? null : list;
+                            list2 = (list2 == list) ? null : list;
                             if (list2 != null)
                             {
-                                a.adLog = list2;
+                                obj.adLog = list2;
                             }
                             break;
                         }
                     case 2:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsLogModel inAppAdsLogModel2 = new ProtoModels.InAppAdsLogModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsLogModel2, b);
-                                a = inAppAdsLogModel2;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsLogModel2, reader);
+                                obj = inAppAdsLogModel2;
                             }
                             // ReadInt64 accepts the full 64-bit varint range, and the value is
                             // stored exactly as read.
-                            long num3 = b.ReadInt64();
-                            a.lastSuccessfullsuccessPollUnixTimestamp = num3;
+                            long num3 = reader.ReadInt64();
+                            obj.lastSuccessfullsuccessPollUnixTimestamp = num3;
                             break;
                         }
                     case 3:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsLogModel inAppAdsLogModel3 = new ProtoModels.InAppAdsLogModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsLogModel3, b);
-                                a = inAppAdsLogModel3;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsLogModel3, reader);
+                                obj = inAppAdsLogModel3;
                             }
-                            int num2 = b.ReadInt32();
-                            a.lastInterstitialClick = num2;
+                            int num2 = reader.ReadInt32();
+                            obj.lastInterstitialClick = num2;
                             break;
                         }
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsLogModel inAppAdsLogModel4 = new ProtoModels.InAppAdsLogModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsLogModel4, b);
-                                a = inAppAdsLogModel4;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsLogModel4, reader);
+                                obj = inAppAdsLogModel4;
                             }
-                            b.SkipField();
+                            reader.SkipField();
                             break;
                         }
                 }
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.InAppAdsLogModel inAppAdsLogModel5 = new ProtoModels.InAppAdsLogModel();
-                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsLogModel5, b);
-                a = inAppAdsLogModel5;
+                ProtoBuf.ProtoReader.NoteObject(inAppAdsLogModel5, reader);
+                obj = inAppAdsLogModel5;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
@@ -598,10 +598,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// 2, two strings in fields 3 and 4, an integer in field 5, and repeated message-ad configs
         /// in field 6. Fields are emitted in that order, but the reader accepts them in any order.
         /// </summary>
-        private static void Write(ProtoModels.InAppAdsModel a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.InAppAdsModel obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.InAppAdsModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InAppAdsModel), ((object)a).GetType());
-            System.Collections.Generic.List<ProtoModels.AdConfigModel> list = a.adConfig;
+            if (obj.GetType() != typeof(ProtoModels.InAppAdsModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InAppAdsModel), obj.GetType());
+            System.Collections.Generic.List<ProtoModels.AdConfigModel> list = obj.adConfig;
             if (list != null)
             {
                 System.Collections.Generic.List<ProtoModels.AdConfigModel> adConfigModel = list;
@@ -609,53 +609,53 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // Every config entry gets its own 0x0A header and length prefix around the
                     // AdConfigModel writer's output.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
-                    ProtoSerializer.Write(item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    ProtoSerializer.Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // secondsTillPoll is written as an Int64 varint under field 2 (tag 0x10) and omitted
             // when zero.
-            long num = a.secondsTillPoll;
+            long num = obj.secondsTillPoll;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             }
             // serverURL and campaignName are written even when empty; only null leaves them out,
             // with tags 0x1A and 0x22 respectively.
-            string str = a.serverURL;
+            string str = obj.serverURL;
             if (str != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str, writer);
             }
-            string str2 = a.campaignName;
+            string str2 = obj.campaignName;
             if (str2 != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str2, writer);
             }
             // columnsTip uses field 5, whose varint tag is (5 << 3) | 0 = 0x28; zero is left out.
-            int num2 = a.columnsTip;
+            int num2 = obj.columnsTip;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
             // Field 6 is a second, independent repeated message list. Its entries go through the
             // MessageAdConfigModel writer, each under header (6 << 3) | 2 = 0x32.
-            System.Collections.Generic.List<ProtoModels.MessageAdConfigModel> list2 = a.adMessageConfig;
+            System.Collections.Generic.List<ProtoModels.MessageAdConfigModel> list2 = obj.adMessageConfig;
             if (list2 != null)
             {
                 System.Collections.Generic.List<ProtoModels.MessageAdConfigModel> messageAdConfigModel = list2;
                 foreach (ProtoModels.MessageAdConfigModel item2 in messageAdConfigModel)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem((object)item2, b);
-                    ProtoSerializer.Write(item2, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
+                    ProtoSerializer.Write(item2, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
                 }
             }
         }
@@ -664,21 +664,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// object that already holds entries adds to them rather than replacing them; pass null to
         /// get only what the data contains.
         /// </summary>
-        private static ProtoModels.InAppAdsModel Read(ProtoModels.InAppAdsModel a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.InAppAdsModel Read(ProtoModels.InAppAdsModel obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
                     case 1:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsModel inAppAdsModel = new ProtoModels.InAppAdsModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel, b);
-                                a = inAppAdsModel;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel, reader);
+                                obj = inAppAdsModel;
                             }
-                            System.Collections.Generic.List<ProtoModels.AdConfigModel> list = a.adConfig;
+                            System.Collections.Generic.List<ProtoModels.AdConfigModel> list = obj.adConfig;
                             System.Collections.Generic.List<ProtoModels.AdConfigModel> list2 = list;
                             if (list == null)
                             {
@@ -687,89 +687,89 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             // This inner loop gathers only a consecutive run of field-1 entries.
                             // An interleaved field-6 entry ends the run and is handled by its own
                             // case before any later field-1 entries are appended.
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                                ProtoModels.AdConfigModel item = ProtoSerializer.Read((ProtoModels.AdConfigModel)null, b);
-                                ProtoBuf.ProtoReader.EndSubItem(token, b);
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                ProtoModels.AdConfigModel item = ProtoSerializer.Read((ProtoModels.AdConfigModel)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
-                            list2 = ((object)list2 == (object)list) ? null : list;
+                            while (reader.TryReadFieldHeader(fieldNumber));
+                            list2 = (list2 == list) ? null : list;
                             if (list2 != null)
                             {
-                                a.adConfig = list2;
+                                obj.adConfig = list2;
                             }
                             break;
                         }
                     case 2:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsModel inAppAdsModel2 = new ProtoModels.InAppAdsModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel2, b);
-                                a = inAppAdsModel2;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel2, reader);
+                                obj = inAppAdsModel2;
                             }
-                            long num3 = b.ReadInt64();
-                            a.secondsTillPoll = num3;
+                            long num3 = reader.ReadInt64();
+                            obj.secondsTillPoll = num3;
                             break;
                         }
                     case 3:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsModel inAppAdsModel3 = new ProtoModels.InAppAdsModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel3, b);
-                                a = inAppAdsModel3;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel3, reader);
+                                obj = inAppAdsModel3;
                             }
                             // When serverURL does not appear in the data, the target keeps its
                             // existing or initial value.
-                            string text = b.ReadString();
+                            string text = reader.ReadString();
                             if (text != null)
                             {
-                                a.serverURL = text;
+                                obj.serverURL = text;
                             }
                             break;
                         }
                     case 4:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsModel inAppAdsModel4 = new ProtoModels.InAppAdsModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel4, b);
-                                a = inAppAdsModel4;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel4, reader);
+                                obj = inAppAdsModel4;
                             }
-                            string text2 = b.ReadString();
+                            string text2 = reader.ReadString();
                             if (text2 != null)
                             {
-                                a.campaignName = text2;
+                                obj.campaignName = text2;
                             }
                             break;
                         }
                     case 5:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsModel inAppAdsModel5 = new ProtoModels.InAppAdsModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel5, b);
-                                a = inAppAdsModel5;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel5, reader);
+                                obj = inAppAdsModel5;
                             }
                             // columnsTip is overwritten each time field 5 appears, so the last
                             // occurrence wins.
-                            int num4 = b.ReadInt32();
-                            a.columnsTip = num4;
+                            int num4 = reader.ReadInt32();
+                            obj.columnsTip = num4;
                             break;
                         }
                     case 6:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsModel inAppAdsModel6 = new ProtoModels.InAppAdsModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel6, b);
-                                a = inAppAdsModel6;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel6, reader);
+                                obj = inAppAdsModel6;
                             }
-                            System.Collections.Generic.List<ProtoModels.MessageAdConfigModel> list3 = a.adMessageConfig;
+                            System.Collections.Generic.List<ProtoModels.MessageAdConfigModel> list3 = obj.adMessageConfig;
                             System.Collections.Generic.List<ProtoModels.MessageAdConfigModel> list4 = list3;
                             if (list3 == null)
                             {
@@ -777,73 +777,73 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             }
                             // Here fieldNumber is 6, so only further field-6 headers keep this
                             // loop reading message-ad entries.
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                                ProtoModels.MessageAdConfigModel item2 = ProtoSerializer.Read((ProtoModels.MessageAdConfigModel)null, b);
-                                ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                ProtoModels.MessageAdConfigModel item2 = ProtoSerializer.Read((ProtoModels.MessageAdConfigModel)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token2, reader);
                                 list3.Add(item2);
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                             // adMessageConfig is reassigned only when a fresh list was created; a
                             // list held on entry already contains the new entries.
-                            list4 = ((object)list4 == (object)list3) ? null : list3;
+                            list4 = (list4 == list3) ? null : list3;
                             if (list4 != null)
                             {
-                                a.adMessageConfig = list4;
+                                obj.adMessageConfig = list4;
                             }
                             break;
                         }
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppAdsModel inAppAdsModel7 = new ProtoModels.InAppAdsModel();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel7, b);
-                                a = inAppAdsModel7;
+                                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel7, reader);
+                                obj = inAppAdsModel7;
                             }
-                            b.SkipField();
+                            reader.SkipField();
                             break;
                         }
                 }
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.InAppAdsModel inAppAdsModel8 = new ProtoModels.InAppAdsModel();
-                ProtoBuf.ProtoReader.NoteObject((object)inAppAdsModel8, b);
-                a = inAppAdsModel8;
+                ProtoBuf.ProtoReader.NoteObject(inAppAdsModel8, reader);
+                obj = inAppAdsModel8;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes a message-ad config, which has no members, so its body is empty; unknown fields
         /// are dropped on read.
         /// </summary>
-        private static void Write(ProtoModels.MessageAdConfigModel a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.MessageAdConfigModel obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.MessageAdConfigModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.MessageAdConfigModel), ((object)a).GetType());
+            if (obj.GetType() != typeof(ProtoModels.MessageAdConfigModel)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.MessageAdConfigModel), obj.GetType());
         }
-        private static ProtoModels.MessageAdConfigModel Read(ProtoModels.MessageAdConfigModel a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.MessageAdConfigModel Read(ProtoModels.MessageAdConfigModel obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
-                if ((object)a == null)
+                if (obj == null)
                 {
                     ProtoModels.MessageAdConfigModel messageAdConfigModel = new ProtoModels.MessageAdConfigModel();
-                    ProtoBuf.ProtoReader.NoteObject((object)messageAdConfigModel, b);
-                    a = messageAdConfigModel;
+                    ProtoBuf.ProtoReader.NoteObject(messageAdConfigModel, reader);
+                    obj = messageAdConfigModel;
                 }
-                b.SkipField();
+                reader.SkipField();
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.MessageAdConfigModel messageAdConfigModel2 = new ProtoModels.MessageAdConfigModel();
-                ProtoBuf.ProtoReader.NoteObject((object)messageAdConfigModel2, b);
-                a = messageAdConfigModel2;
+                ProtoBuf.ProtoReader.NoteObject(messageAdConfigModel2, reader);
+                obj = messageAdConfigModel2;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
@@ -851,51 +851,51 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// 64-bit time (4), receipt (5) and tag (6). Each is left out when it holds its default of
         /// zero, false or null.
         /// </summary>
-        private static void Write(ProtoModels.InAppPurchaseDAO a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.InAppPurchaseDAO obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.InAppPurchaseDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InAppPurchaseDAO), ((object)a).GetType());
-            int num = a.coins;
+            if (obj.GetType() != typeof(ProtoModels.InAppPurchaseDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InAppPurchaseDAO), obj.GetType());
+            int num = obj.coins;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // Only true is written, as header 0x10 followed by the varint 1. False is left out and
             // reads back as the object's initial value.
-            bool flag = a.purchasedSomething;
+            bool flag = obj.purchasedSomething;
             if (flag != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
             }
-            string str = a.productId;
+            string str = obj.productId;
             if (str != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str, writer);
             }
             // timeUtc is written as an Int64 varint under tag 0x20 and skipped when it is zero.
-            long num2 = a.timeUtc;
+            long num2 = obj.timeUtc;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
             }
             // The receipt is written whatever its length, with the length sent as a varint prefix
             // ahead of the string bytes; only null is omitted.
-            string str2 = a.receipt;
+            string str2 = obj.receipt;
             if (str2 != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str2, writer);
             }
             // The tag string uses field 6 (header 0x32) and follows the same null-only omission
             // rule.
-            string str3 = a.tag;
+            string str3 = obj.tag;
             if (str3 != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str3, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str3, writer);
             }
         }
         /// <summary>
@@ -903,117 +903,117 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// the target unchanged, which matters when merging into an existing record rather than
         /// passing null.
         /// </summary>
-        private static ProtoModels.InAppPurchaseDAO Read(ProtoModels.InAppPurchaseDAO a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.InAppPurchaseDAO Read(ProtoModels.InAppPurchaseDAO obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
                     case 1:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO = new ProtoModels.InAppPurchaseDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO, b);
-                                a = inAppPurchaseDAO;
+                                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO, reader);
+                                obj = inAppPurchaseDAO;
                             }
-                            int num5 = b.ReadInt32();
-                            a.coins = num5;
+                            int num5 = reader.ReadInt32();
+                            obj.coins = num5;
                             break;
                         }
                     case 2:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO2 = new ProtoModels.InAppPurchaseDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO2, b);
-                                a = inAppPurchaseDAO2;
+                                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO2, reader);
+                                obj = inAppPurchaseDAO2;
                             }
-                            bool flag = b.ReadBoolean();
-                            a.purchasedSomething = flag;
+                            bool flag = reader.ReadBoolean();
+                            obj.purchasedSomething = flag;
                             break;
                         }
                     case 3:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO3 = new ProtoModels.InAppPurchaseDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO3, b);
-                                a = inAppPurchaseDAO3;
+                                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO3, reader);
+                                obj = inAppPurchaseDAO3;
                             }
                             // productId, receipt and tag each replace the current value only when
                             // the reader returns a non-null string.
-                            string text = b.ReadString();
+                            string text = reader.ReadString();
                             if (text != null)
                             {
-                                a.productId = text;
+                                obj.productId = text;
                             }
                             break;
                         }
                     case 4:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO4 = new ProtoModels.InAppPurchaseDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO4, b);
-                                a = inAppPurchaseDAO4;
+                                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO4, reader);
+                                obj = inAppPurchaseDAO4;
                             }
-                            long num4 = b.ReadInt64();
+                            long num4 = reader.ReadInt64();
                             // timeUtc is stored exactly as decoded, with no conversion applied
                             // here.
-                            a.timeUtc = num4;
+                            obj.timeUtc = num4;
                             break;
                         }
                     case 5:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO5 = new ProtoModels.InAppPurchaseDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO5, b);
-                                a = inAppPurchaseDAO5;
+                                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO5, reader);
+                                obj = inAppPurchaseDAO5;
                             }
-                            string text2 = b.ReadString();
+                            string text2 = reader.ReadString();
                             if (text2 != null)
                             {
-                                a.receipt = text2;
+                                obj.receipt = text2;
                             }
                             break;
                         }
                     case 6:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO6 = new ProtoModels.InAppPurchaseDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO6, b);
-                                a = inAppPurchaseDAO6;
+                                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO6, reader);
+                                obj = inAppPurchaseDAO6;
                             }
-                            string text3 = b.ReadString();
+                            string text3 = reader.ReadString();
                             if (text3 != null)
                             {
-                                a.tag = text3;
+                                obj.tag = text3;
                             }
                             break;
                         }
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO7 = new ProtoModels.InAppPurchaseDAO();
-                                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO7, b);
-                                a = inAppPurchaseDAO7;
+                                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO7, reader);
+                                obj = inAppPurchaseDAO7;
                             }
-                            b.SkipField();
+                            reader.SkipField();
                             break;
                         }
                 }
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.InAppPurchaseDAO inAppPurchaseDAO8 = new ProtoModels.InAppPurchaseDAO();
-                ProtoBuf.ProtoReader.NoteObject((object)inAppPurchaseDAO8, b);
-                a = inAppPurchaseDAO8;
+                ProtoBuf.ProtoReader.NoteObject(inAppPurchaseDAO8, reader);
+                obj = inAppPurchaseDAO8;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
@@ -1021,234 +1021,234 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// held by the object. Because the type implements IExtensible, unknown fields collected
         /// during reading can be written back here.
         /// </summary>
-        private static void Write(ProtoModels.InvitableFriends a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.InvitableFriends obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.InvitableFriends)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InvitableFriends), ((object)a).GetType());
-            System.Collections.Generic.List<ProtoModels.InvitableFriends.InvitableFriend> list = a.data;
+            if (obj.GetType() != typeof(ProtoModels.InvitableFriends)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InvitableFriends), obj.GetType());
+            System.Collections.Generic.List<ProtoModels.InvitableFriends.InvitableFriend> list = obj.data;
             if (list != null)
             {
                 System.Collections.Generic.List<ProtoModels.InvitableFriends.InvitableFriend> invitableFriend = list;
                 foreach (ProtoModels.InvitableFriends.InvitableFriend item in invitableFriend)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
-                    ProtoSerializer.Write(item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    ProtoSerializer.Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // AppendExtensionData writes the raw bytes of fields captured by Read's default case,
             // after the known fields. A record that is read and written again therefore keeps
             // fields this code does not recognise, though they move to the end of the message.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
         }
         /// <summary>
         /// Decodes the invitable-friends list. Unlike the other readers, this one does not discard
         /// unknown fields; it stores them in the object's extension data so Write can emit them
         /// again.
         /// </summary>
-        private static ProtoModels.InvitableFriends Read(ProtoModels.InvitableFriends a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.InvitableFriends Read(ProtoModels.InvitableFriends obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
                     case 1:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InvitableFriends invitableFriends = new ProtoModels.InvitableFriends();
-                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriends, b);
-                                a = invitableFriends;
+                                ProtoBuf.ProtoReader.NoteObject(invitableFriends, reader);
+                                obj = invitableFriends;
                             }
                             // Each friend in a consecutive run of field-1 entries is decoded as a
                             // new object and added to list.
-                            System.Collections.Generic.List<ProtoModels.InvitableFriends.InvitableFriend> list = a.data;
+                            System.Collections.Generic.List<ProtoModels.InvitableFriends.InvitableFriend> list = obj.data;
                             if (list == null)
                             {
                                 list = new System.Collections.Generic.List<ProtoModels.InvitableFriends.InvitableFriend>();
                             }
                             // The run continues only while the next header is again field 1. Any
                             // other field number returns control to the outer loop.
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                                ProtoModels.InvitableFriends.InvitableFriend item = ProtoSerializer.Read((ProtoModels.InvitableFriends.InvitableFriend)null, b);
-                                ProtoBuf.ProtoReader.EndSubItem(token, b);
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                                ProtoModels.InvitableFriends.InvitableFriend item = ProtoSerializer.Read((ProtoModels.InvitableFriends.InvitableFriend)null, reader);
+                                ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
-                            a.data = list;
+                            while (reader.TryReadFieldHeader(fieldNumber));
+                            obj.data = list;
                             break;
                         }
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InvitableFriends invitableFriends2 = new ProtoModels.InvitableFriends();
-                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriends2, b);
-                                a = invitableFriends2;
+                                ProtoBuf.ProtoReader.NoteObject(invitableFriends2, reader);
+                                obj = invitableFriends2;
                             }
                             // Rather than skipping it, the reader copies the current unknown
                             // field, header and value, into the object's extension store. The
                             // instance has to exist first, which is why it is created here too.
-                            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                             break;
                         }
                 }
             }
             // Reached when the data held no fields, so an empty container is returned instead of
             // null.
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.InvitableFriends invitableFriends3 = new ProtoModels.InvitableFriends();
-                ProtoBuf.ProtoReader.NoteObject((object)invitableFriends3, b);
-                a = invitableFriends3;
+                ProtoBuf.ProtoReader.NoteObject(invitableFriends3, reader);
+                obj = invitableFriends3;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes one friend: id (1), name (2), an optional nested picture (3), then any stored
         /// extension data.
         /// </summary>
-        private static void Write(ProtoModels.InvitableFriends.InvitableFriend a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.InvitableFriends.InvitableFriend obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.InvitableFriends.InvitableFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InvitableFriends.InvitableFriend), ((object)a).GetType());
+            if (obj.GetType() != typeof(ProtoModels.InvitableFriends.InvitableFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InvitableFriends.InvitableFriend), obj.GetType());
             // The id is written as it is, empty strings included; only null is skipped.
-            string str = a.id;
+            string str = obj.id;
             if (str != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str, writer);
             }
-            string str2 = a.name;
+            string str2 = obj.name;
             if (str2 != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(str2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(str2, writer);
             }
             // The picture is a nested message, so it is length-delimited under header 0x1A and
             // written through the Picture writer between StartSubItem and EndSubItem. A null
             // picture writes nothing.
-            ProtoModels.InvitableFriends.InvitableFriend.Picture picture = a.picture;
+            ProtoModels.InvitableFriends.InvitableFriend.Picture picture = obj.picture;
             if (picture != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)picture, b);
-                ProtoSerializer.Write(picture, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(picture, writer);
+                ProtoSerializer.Write(picture, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             // Unknown fields preserved from reading this friend are written after the three known
             // fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
         }
         /// <summary>
         /// Decodes one friend: id (1), name (2) and the nested picture (3); unknown fields are kept
         /// as extension data.
         /// </summary>
-        private static ProtoModels.InvitableFriends.InvitableFriend Read(ProtoModels.InvitableFriends.InvitableFriend a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.InvitableFriends.InvitableFriend Read(ProtoModels.InvitableFriends.InvitableFriend obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
                 switch (num)
                 {
                     case 1:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InvitableFriends.InvitableFriend invitableFriend = new ProtoModels.InvitableFriends.InvitableFriend();
-                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend, b);
-                                a = invitableFriend;
+                                ProtoBuf.ProtoReader.NoteObject(invitableFriend, reader);
+                                obj = invitableFriend;
                             }
-                            string text = b.ReadString();
+                            string text = reader.ReadString();
                             if (text != null)
                             {
-                                a.id = text;
+                                obj.id = text;
                             }
                             break;
                         }
                     case 2:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InvitableFriends.InvitableFriend invitableFriend2 = new ProtoModels.InvitableFriends.InvitableFriend();
-                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend2, b);
-                                a = invitableFriend2;
+                                ProtoBuf.ProtoReader.NoteObject(invitableFriend2, reader);
+                                obj = invitableFriend2;
                             }
-                            string text2 = b.ReadString();
+                            string text2 = reader.ReadString();
                             if (text2 != null)
                             {
-                                a.name = text2;
+                                obj.name = text2;
                             }
                             break;
                         }
                     case 3:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InvitableFriends.InvitableFriend invitableFriend3 = new ProtoModels.InvitableFriends.InvitableFriend();
-                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend3, b);
-                                a = invitableFriend3;
+                                ProtoBuf.ProtoReader.NoteObject(invitableFriend3, reader);
+                                obj = invitableFriend3;
                             }
-                            ProtoModels.InvitableFriends.InvitableFriend.Picture picture = a.picture;
-                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                            ProtoModels.InvitableFriends.InvitableFriend.Picture picture2 = ProtoSerializer.Read(picture, b);
-                            ProtoBuf.ProtoReader.EndSubItem(token, b);
+                            ProtoModels.InvitableFriends.InvitableFriend.Picture picture = obj.picture;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            ProtoModels.InvitableFriends.InvitableFriend.Picture picture2 = ProtoSerializer.Read(picture, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if (picture2 != null)
                             {
-                                a.picture = picture2;
+                                obj.picture = picture2;
                             }
                             break;
                         }
                     default:
                         {
-                            if ((object)a == null)
+                            if (obj == null)
                             {
                                 ProtoModels.InvitableFriends.InvitableFriend invitableFriend4 = new ProtoModels.InvitableFriends.InvitableFriend();
-                                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend4, b);
-                                a = invitableFriend4;
+                                ProtoBuf.ProtoReader.NoteObject(invitableFriend4, reader);
+                                obj = invitableFriend4;
                             }
-                            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                             break;
                         }
                 }
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.InvitableFriends.InvitableFriend invitableFriend5 = new ProtoModels.InvitableFriends.InvitableFriend();
-                ProtoBuf.ProtoReader.NoteObject((object)invitableFriend5, b);
-                a = invitableFriend5;
+                ProtoBuf.ProtoReader.NoteObject(invitableFriend5, reader);
+                obj = invitableFriend5;
             }
-            return a;
+            return obj;
         }
 
         /// <summary>
         /// Writes a friend's picture, which has no members: only its extension data.
         /// </summary>
-        private static void Write(ProtoModels.InvitableFriends.InvitableFriend.Picture a, ProtoBuf.ProtoWriter b)
+        private static void Write(ProtoModels.InvitableFriends.InvitableFriend.Picture obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)a).GetType() != (object)typeof(ProtoModels.InvitableFriends.InvitableFriend.Picture)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InvitableFriends.InvitableFriend.Picture), ((object)a).GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            if (obj.GetType() != typeof(ProtoModels.InvitableFriends.InvitableFriend.Picture)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.InvitableFriends.InvitableFriend.Picture), obj.GetType());
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
         }
-        private static ProtoModels.InvitableFriends.InvitableFriend.Picture Read(ProtoModels.InvitableFriends.InvitableFriend.Picture a, ProtoBuf.ProtoReader b)
+        private static ProtoModels.InvitableFriends.InvitableFriend.Picture Read(ProtoModels.InvitableFriends.InvitableFriend.Picture obj, ProtoBuf.ProtoReader reader)
         {
-            for (int num; (num = b.ReadFieldHeader()) > 0;)
+            for (int num; (num = reader.ReadFieldHeader()) > 0;)
             {
-                if ((object)a == null)
+                if (obj == null)
                 {
                     ProtoModels.InvitableFriends.InvitableFriend.Picture picture = new ProtoModels.InvitableFriends.InvitableFriend.Picture();
-                    ProtoBuf.ProtoReader.NoteObject((object)picture, b);
-                    a = picture;
+                    ProtoBuf.ProtoReader.NoteObject(picture, reader);
+                    obj = picture;
                 }
-                b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
             }
-            if ((object)a == null)
+            if (obj == null)
             {
                 ProtoModels.InvitableFriends.InvitableFriend.Picture picture2 = new ProtoModels.InvitableFriends.InvitableFriend.Picture();
-                ProtoBuf.ProtoReader.NoteObject((object)picture2, b);
-                a = picture2;
+                ProtoBuf.ProtoReader.NoteObject(picture2, reader);
+                obj = picture2;
             }
-            return a;
+            return obj;
         }
     }
