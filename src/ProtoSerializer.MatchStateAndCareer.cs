@@ -2,19 +2,19 @@
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     static void Write(ProtoModels.Snooker.Score value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Score)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Score), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.Snooker.Score)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Score), value.GetType());
     }
-    static ProtoModels.Snooker.Score Read(ProtoModels.Snooker.Score _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.Snooker.Score Read(ProtoModels.Snooker.Score value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-            if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Score(), reader);
+            if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Score(), reader);
             reader.SkipField();
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Score(), reader);
-        return (ProtoModels.Snooker.Score)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Score(), reader);
+        return value;
     }
     static void Write(ProtoModels.Snooker.StartTurnParams value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.Snooker.StartTurnParams)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.StartTurnParams), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.Snooker.StartTurnParams)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.StartTurnParams), value.GetType());
         int val0 = value.playerTag;
         if (val0 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -53,53 +53,53 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token_6, writer);
         }
     }
-    static ProtoModels.Snooker.StartTurnParams Read(ProtoModels.Snooker.StartTurnParams _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.Snooker.StartTurnParams Read(ProtoModels.Snooker.StartTurnParams value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-                _.playerTag = reader.ReadInt32();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+                value.playerTag = reader.ReadInt32();
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-                _.canMoveCueBall = reader.ReadBoolean();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+                value.canMoveCueBall = reader.ReadBoolean();
                 break;
             case 3:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-                _.isFirstBreak = reader.ReadBoolean();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+                value.isFirstBreak = reader.ReadBoolean();
                 break;
             case 4:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-                _.boundsType = reader.ReadInt32();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+                value.boundsType = reader.ReadInt32();
                 break;
             case 5:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-                _.canPutBallsBack = reader.ReadBoolean();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+                value.canPutBallsBack = reader.ReadBoolean();
                 break;
             case 6:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-                _.adjustStartAim = reader.ReadBoolean();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+                value.adjustStartAim = reader.ReadBoolean();
                 break;
             case 7:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-                var oldVal_0 = _.aimDirection;
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+                var oldVal_0 = value.aimDirection;
                 var token_0 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 var newVal_0 = Read(oldVal_0, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
-                if (newVal_0 != null && newVal_0 != oldVal_0) _.aimDirection = newVal_0;
+                if (newVal_0 != null && newVal_0 != oldVal_0) value.aimDirection = newVal_0;
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
                 reader.SkipField();
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.StartTurnParams(), reader);
-        return (ProtoModels.Snooker.StartTurnParams)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.StartTurnParams(), reader);
+        return value;
     }
     static void Write(ProtoModels.Snooker.State value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.Snooker.State)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.State), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.Snooker.State)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.State), value.GetType());
         int val0 = value.version;
         if (val0 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -132,21 +132,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
         }
     }
-    static ProtoModels.Snooker.State Read(ProtoModels.Snooker.State _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.Snooker.State Read(ProtoModels.Snooker.State value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
-                _.version = reader.ReadInt32();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.State(), reader);
+                value.version = reader.ReadInt32();
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
-                _.activePlayerServerId = reader.ReadInt32();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.State(), reader);
+                value.activePlayerServerId = reader.ReadInt32();
                 break;
             case 3:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
-                var oldVal_0 = _.scores;
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.State(), reader);
+                var oldVal_0 = value.scores;
                 var newVal_0 = oldVal_0 ?? new System.Collections.Generic.List<ProtoModels.Snooker.Score>();
                 var tmp_0 = reader.FieldNumber;
                 do {
@@ -155,31 +155,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     listValue_0.Add(Read(default(ProtoModels.Snooker.Score), reader));
                     ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
                 } while (reader.TryReadFieldHeader(tmp_0));
-                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) _.scores = newVal_0;
+                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) value.scores = newVal_0;
                 break;
             case 4:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
-                var oldVal_1 = _.currentHit;
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.State(), reader);
+                var oldVal_1 = value.currentHit;
                 var token_1 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 var newVal_1 = Read(oldVal_1, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token_1, reader);
-                if (newVal_1 != null && newVal_1 != oldVal_1) _.currentHit = newVal_1;
+                if (newVal_1 != null && newVal_1 != oldVal_1) value.currentHit = newVal_1;
                 break;
             case 5:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
-                _.gameNum = reader.ReadInt32();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.State(), reader);
+                value.gameNum = reader.ReadInt32();
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.State(), reader);
                 reader.SkipField();
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.State(), reader);
-        return (ProtoModels.Snooker.State)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.State(), reader);
+        return value;
     }
     static void Write(ProtoModels.Snooker.Vector2 value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Vector2)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector2), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.Snooker.Vector2)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector2), value.GetType());
         float val0 = value.x;
         if (val0 != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
@@ -191,29 +191,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteSingle(val1, writer);
         }
     }
-    static ProtoModels.Snooker.Vector2 Read(ProtoModels.Snooker.Vector2 _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.Snooker.Vector2 Read(ProtoModels.Snooker.Vector2 value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
-                _.x = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector2(), reader);
+                value.x = reader.ReadSingle();
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
-                _.y = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector2(), reader);
+                value.y = reader.ReadSingle();
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector2(), reader);
                 reader.SkipField();
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector2(), reader);
-        return (ProtoModels.Snooker.Vector2)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector2(), reader);
+        return (ProtoModels.Snooker.Vector2)value;
     }
     static void Write(ProtoModels.Snooker.Vector3 value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Vector3)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector3), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.Snooker.Vector3)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector3), value.GetType());
         float val0 = value.x;
         if (val0 != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
@@ -230,33 +230,33 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteSingle(val2, writer);
         }
     }
-    static ProtoModels.Snooker.Vector3 Read(ProtoModels.Snooker.Vector3 _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.Snooker.Vector3 Read(ProtoModels.Snooker.Vector3 value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
-                _.x = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector3(), reader);
+                value.x = reader.ReadSingle();
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
-                _.y = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector3(), reader);
+                value.y = reader.ReadSingle();
                 break;
             case 3:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
-                _.z = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector3(), reader);
+                value.z = reader.ReadSingle();
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector3(), reader);
                 reader.SkipField();
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector3(), reader);
-        return (ProtoModels.Snooker.Vector3)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector3(), reader);
+        return (ProtoModels.Snooker.Vector3)value;
     }
     static void Write(ProtoModels.Snooker.Vector4 value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.Snooker.Vector4)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector4), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.Snooker.Vector4)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Snooker.Vector4), value.GetType());
         float val0 = value.x;
         if (val0 != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
@@ -278,37 +278,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteSingle(val3, writer);
         }
     }
-    static ProtoModels.Snooker.Vector4 Read(ProtoModels.Snooker.Vector4 _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.Snooker.Vector4 Read(ProtoModels.Snooker.Vector4 value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
-                _.x = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector4(), reader);
+                value.x = reader.ReadSingle();
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
-                _.y = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector4(), reader);
+                value.y = reader.ReadSingle();
                 break;
             case 3:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
-                _.z = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector4(), reader);
+                value.z = reader.ReadSingle();
                 break;
             case 4:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
-                _.w = reader.ReadSingle();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector4(), reader);
+                value.w = reader.ReadSingle();
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector4(), reader);
                 reader.SkipField();
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.Snooker.Vector4(), reader);
-        return (ProtoModels.Snooker.Vector4)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.Snooker.Vector4(), reader);
+        return (ProtoModels.Snooker.Vector4)value;
     }
     static void Write(ProtoModels.StatusMessage value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.StatusMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.StatusMessage), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.StatusMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.StatusMessage), value.GetType());
         bool val0 = value.success;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
@@ -319,30 +319,30 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
-    static ProtoModels.StatusMessage Read(ProtoModels.StatusMessage _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.StatusMessage Read(ProtoModels.StatusMessage value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
-                _.success = reader.ReadBoolean();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.StatusMessage(), reader);
+                value.success = reader.ReadBoolean();
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.StatusMessage(), reader);
                 var newVal_1 = reader.ReadString();
-                if (newVal_1 != null) _.message = newVal_1;
+                if (newVal_1 != null) value.message = newVal_1;
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
-                reader.AppendExtensionData(_);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.StatusMessage(), reader);
+                reader.AppendExtensionData(value);
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.StatusMessage(), reader);
-        return (ProtoModels.StatusMessage)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.StatusMessage(), reader);
+        return value;
     }
     static void Write(ProtoModels.TournamentCareerDAO value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.TournamentCareerDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.TournamentCareerDAO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO), value.GetType());
         var list_0 = value.genericTournamentStats;
         if (list_0 != null) {
             foreach (var item_0 in list_0) {
@@ -369,13 +369,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
         }
     }
-    static ProtoModels.TournamentCareerDAO Read(ProtoModels.TournamentCareerDAO _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.TournamentCareerDAO Read(ProtoModels.TournamentCareerDAO value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
-                var oldVal_0 = _.genericTournamentStats;
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO(), reader);
+                var oldVal_0 = value.genericTournamentStats;
                 var newVal_0 = oldVal_0 ?? new System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.GenericEventStats>();
                 var tmp_0 = reader.FieldNumber;
                 do {
@@ -384,11 +384,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     listValue_0.Add(Read(default(ProtoModels.TournamentCareerDAO.GenericEventStats), reader));
                     ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
                 } while (reader.TryReadFieldHeader(tmp_0));
-                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) _.genericTournamentStats = newVal_0;
+                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) value.genericTournamentStats = newVal_0;
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
-                var oldVal_1 = _.namedTournamentPerformances;
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO(), reader);
+                var oldVal_1 = value.namedTournamentPerformances;
                 var newVal_1 = oldVal_1 ?? new System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.NamedEventPerformance>();
                 var tmp_1 = reader.FieldNumber;
                 do {
@@ -397,27 +397,27 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     listValue_1.Add(Read(default(ProtoModels.TournamentCareerDAO.NamedEventPerformance), reader));
                     ProtoBuf.ProtoReader.EndSubItem(token_1, reader);
                 } while (reader.TryReadFieldHeader(tmp_1));
-                if (!ReferenceEquals(oldVal_1, newVal_1) && newVal_1 != null) _.namedTournamentPerformances = newVal_1;
+                if (!ReferenceEquals(oldVal_1, newVal_1) && newVal_1 != null) value.namedTournamentPerformances = newVal_1;
                 break;
             case 3:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
-                var oldVal_2 = _.activeSeasonInterval;
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO(), reader);
+                var oldVal_2 = value.activeSeasonInterval;
                 var token_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 var newVal_2 = Read(oldVal_2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token_2, reader);
-                if (newVal_2 != null && newVal_2 != oldVal_2) _.activeSeasonInterval = newVal_2;
+                if (newVal_2 != null && newVal_2 != oldVal_2) value.activeSeasonInterval = newVal_2;
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO(), reader);
                 reader.SkipField();
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO(), reader);
-        return (ProtoModels.TournamentCareerDAO)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO(), reader);
+        return value;
     }
     static void Write(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval value, ProtoBuf.ProtoWriter writer) {
-        if (((object)value).GetType() != typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval), ((object)value).GetType());
+        if (value.GetType() != typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval), value.GetType());
         int val0 = value.seasonId;
         if (val0 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -438,21 +438,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
     }
-    static ProtoModels.TournamentCareerDAO.ActiveSeasonInterval Read(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval _, ProtoBuf.ProtoReader reader) {
+    static ProtoModels.TournamentCareerDAO.ActiveSeasonInterval Read(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval value, ProtoBuf.ProtoReader reader) {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
             case 1:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
-                _.seasonId = reader.ReadInt32();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                value.seasonId = reader.ReadInt32();
                 break;
             case 2:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
-                _.seasonIntervalId = reader.ReadInt32();
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                value.seasonIntervalId = reader.ReadInt32();
                 break;
             case 3:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
-                var oldVal_0 = _.currentEvents;
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                var oldVal_0 = value.currentEvents;
                 var newVal_0 = oldVal_0 ?? new System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent>();
                 var tmp_0 = reader.FieldNumber;
                 do {
@@ -461,15 +461,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     listValue_0.Add(Read(default(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent), reader));
                     ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
                 } while (reader.TryReadFieldHeader(tmp_0));
-                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) _.currentEvents = newVal_0;
+                if (!ReferenceEquals(oldVal_0, newVal_0) && newVal_0 != null) value.currentEvents = newVal_0;
                 break;
             default:
-                if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
                 reader.SkipField();
                 break;
             }
         }
-        if (_ == null) ProtoBuf.ProtoReader.NoteObject(_ = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
-        return (ProtoModels.TournamentCareerDAO.ActiveSeasonInterval)_;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval(), reader);
+        return value;
     }
 }
