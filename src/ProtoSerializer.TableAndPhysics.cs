@@ -117,9 +117,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new TableState();
 						ProtoReader.NoteObject(instance, source);
 					}
-					BallSetting key = instance.cueBall;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					BallSetting val = ProtoSerializer.Read(key, source);
+					BallSetting val = ProtoSerializer.Read(instance.cueBall, source);
 					ProtoReader.EndSubItem(token, source);
 					BallSetting local = val;
 					if(local != null)
@@ -156,9 +155,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new TableState();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector3 key2 = instance.velocityDirection;
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					InternalVector3 val2 = ProtoSerializer.Read(key2, source);
+					InternalVector3 val2 = ProtoSerializer.Read(instance.velocityDirection, source);
 					ProtoReader.EndSubItem(token3, source);
 					InternalVector3 local3 = val2;
 					if(local3 != null)
@@ -172,8 +170,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new TableState();
 						ProtoReader.NoteObject(instance, source);
 					}
-					float key3 = source.ReadSingle();
-					instance.power = key3;
+					instance.power = source.ReadSingle();
 				break;
 				case 5:
 					if(instance == null)
@@ -181,9 +178,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new TableState();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector2 key4 = instance.spin;
 					SubItemToken token4 = ProtoReader.StartSubItem(source);
-					InternalVector2 val3 = ProtoSerializer.Read(key4, source);
+					InternalVector2 val3 = ProtoSerializer.Read(instance.spin, source);
 					ProtoReader.EndSubItem(token4, source);
 					InternalVector2 local4 = val3;
 					if(local4 != null)
@@ -197,8 +193,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new TableState();
 						ProtoReader.NoteObject(instance, source);
 					}
-					float key5 = source.ReadSingle();
-					instance.spinMult = key5;
+					instance.spinMult = source.ReadSingle();
 				break;
 				case 7:
 					if(instance == null)
@@ -206,9 +201,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new TableState();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector3 key6 = instance.velocity;
 					SubItemToken token5 = ProtoReader.StartSubItem(source);
-					InternalVector3 val4 = ProtoSerializer.Read(key6, source);
+					InternalVector3 val4 = ProtoSerializer.Read(instance.velocity, source);
 					ProtoReader.EndSubItem(token5, source);
 					InternalVector3 local5 = val4;
 					if(local5 != null)
@@ -222,9 +216,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new TableState();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector3 key7 = instance.angleVelocity;
 					SubItemToken token6 = ProtoReader.StartSubItem(source);
-					InternalVector3 val5 = ProtoSerializer.Read(key7, source);
+					InternalVector3 val5 = ProtoSerializer.Read(instance.angleVelocity, source);
 					ProtoReader.EndSubItem(token6, source);
 					InternalVector3 local6 = val5;
 					if(local6 != null)
@@ -287,8 +280,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new GameStateCommand();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int key = source.ReadInt32();
-					instance.commandType = key;
+					instance.commandType = source.ReadInt32();
 				break;
 				case 2:
 					if(instance == null)
@@ -296,8 +288,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new GameStateCommand();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string key2 = source.ReadString();
-					string local = key2;
+					string local = source.ReadString();
 					if(local != null)
 					{
 						instance.id = local;
@@ -309,8 +300,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new GameStateCommand();
 						ProtoReader.NoteObject(instance, source);
 					}
-					bool key3 = source.ReadBoolean();
-					instance.isExecuted = key3;
+					instance.isExecuted = source.ReadBoolean();
 				break;
 				default:
 					if(instance == null)
@@ -436,9 +426,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new GGPhyMotionParams();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector3 key = instance.velocity;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					InternalVector3 val = ProtoSerializer.Read(key, source);
+					InternalVector3 val = ProtoSerializer.Read(instance.velocity, source);
 					ProtoReader.EndSubItem(token, source);
 					InternalVector3 local = val;
 					if(local != null)
@@ -452,9 +441,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new GGPhyMotionParams();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector3 key2 = instance.angularVelocity;
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					InternalVector3 val2 = ProtoSerializer.Read(key2, source);
+					InternalVector3 val2 = ProtoSerializer.Read(instance.angularVelocity, source);
 					ProtoReader.EndSubItem(token2, source);
 					InternalVector3 local2 = val2;
 					if(local2 != null)
@@ -516,9 +504,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new GGPhyTransform();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector3 key = instance.position;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					InternalVector3 val = ProtoSerializer.Read(key, source);
+					InternalVector3 val = ProtoSerializer.Read(instance.position, source);
 					ProtoReader.EndSubItem(token, source);
 					InternalVector3 local = val;
 					if(local != null)
@@ -532,9 +519,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new GGPhyTransform();
 						ProtoReader.NoteObject(instance, source);
 					}
-					InternalVector4 key2 = instance.rotation;
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					InternalVector4 val2 = ProtoSerializer.Read(key2, source);
+					InternalVector4 val2 = ProtoSerializer.Read(instance.rotation, source);
 					ProtoReader.EndSubItem(token2, source);
 					InternalVector4 local2 = val2;
 					if(local2 != null)
@@ -611,9 +597,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new HitBallParams();
 						ProtoReader.NoteObject(instance, source);
 					}
-					Vector3 key = instance.cueBallPosition;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					Vector3 val = ProtoSerializer.Read(key, source);
+					Vector3 val = ProtoSerializer.Read(instance.cueBallPosition, source);
 					ProtoReader.EndSubItem(token, source);
 					Vector3 local = val;
 					if(local != null)
@@ -627,9 +612,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new HitBallParams();
 						ProtoReader.NoteObject(instance, source);
 					}
-					Vector4 key2 = instance.cueBallRotation;
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					Vector4 val2 = ProtoSerializer.Read(key2, source);
+					Vector4 val2 = ProtoSerializer.Read(instance.cueBallRotation, source);
 					ProtoReader.EndSubItem(token2, source);
 					Vector4 local2 = val2;
 					if(local2 != null)
@@ -643,9 +627,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new HitBallParams();
 						ProtoReader.NoteObject(instance, source);
 					}
-					Vector3 key3 = instance.newVelocity;
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					Vector3 val3 = ProtoSerializer.Read(key3, source);
+					Vector3 val3 = ProtoSerializer.Read(instance.newVelocity, source);
 					ProtoReader.EndSubItem(token3, source);
 					Vector3 local3 = val3;
 					if(local3 != null)
@@ -659,9 +642,8 @@ public sealed partial class ProtoSerializer : TypeModel
 						instance = new HitBallParams();
 						ProtoReader.NoteObject(instance, source);
 					}
-					Vector3 key4 = instance.newAngularVelocity;
 					SubItemToken token4 = ProtoReader.StartSubItem(source);
-					Vector3 val4 = ProtoSerializer.Read(key4, source);
+					Vector3 val4 = ProtoSerializer.Read(instance.newAngularVelocity, source);
 					ProtoReader.EndSubItem(token4, source);
 					Vector3 local4 = val4;
 					if(local4 != null)
