@@ -584,7 +584,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			// An enum value outside the four known members throws instead of writing an
 			// unrecognised number.
 			default:
-				ProtoWriter.ThrowEnumException(writer, (object)obj.type);
+				ProtoWriter.ThrowEnumException(writer, obj.type);
 				break;
 			}
 		}
@@ -713,7 +713,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(writer, (object)enumValue);
+			ProtoWriter.ThrowEnumException(writer, enumValue);
 			break;
 		}
 	}

@@ -2,7 +2,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeAimAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeAimAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeAimAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeAimAction), item.GetType());
         }
@@ -75,7 +75,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueAimAction), item.GetType());
         }
@@ -148,7 +148,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueBallPositionAction), item.GetType());
         }
@@ -275,7 +275,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueDirectionAction), item.GetType());
         }
@@ -402,7 +402,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueHitAction), item.GetType());
         }
@@ -502,7 +502,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueReboundAction), item.GetType());
         }
@@ -629,7 +629,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeCueShowAction), item.GetType());
         }
@@ -719,7 +719,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeObjectReboundAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeObjectReboundAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeObjectReboundAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeObjectReboundAction), item.GetType());
         }
@@ -846,7 +846,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangePerspectiveCameraAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangePerspectiveCameraAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangePerspectiveCameraAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangePerspectiveCameraAction), item.GetType());
         }
@@ -990,7 +990,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangePowerAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangePowerAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangePowerAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangePowerAction), item.GetType());
         }
@@ -1063,7 +1063,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeReboundShowAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeReboundShowAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeReboundShowAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeReboundShowAction), item.GetType());
         }
@@ -1136,7 +1136,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ChangeSpinAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeSpinAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ChangeSpinAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ChangeSpinAction), item.GetType());
         }
@@ -1209,7 +1209,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.ManipulateCameraAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ManipulateCameraAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.ManipulateCameraAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.ManipulateCameraAction), item.GetType());
         }
@@ -1282,7 +1282,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.Snooker.RecMatch.WalkAroundTableAction item, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.WalkAroundTableAction))
+        if (item.GetType() != typeof(global::ProtoModels.Snooker.RecMatch.WalkAroundTableAction))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.Snooker.RecMatch.WalkAroundTableAction), item.GetType());
         }

@@ -8,7 +8,7 @@ public sealed partial class ProtoSerializer : TypeModel
 {
 	static void Write(BallSetting instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(BallSetting))
+		if (instance.GetType() != typeof(BallSetting))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(BallSetting), instance.GetType());
 		}
@@ -35,7 +35,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	static void Write(TableState instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(TableState))
+		if (instance.GetType() != typeof(TableState))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(TableState), instance.GetType());
 		}
@@ -244,7 +244,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	static void Write(GameStateCommand instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(GameStateCommand))
+		if (instance.GetType() != typeof(GameStateCommand))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GameStateCommand), instance.GetType());
 		}
@@ -321,7 +321,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	static void Write(GameStateCommands instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(GameStateCommands))
+		if (instance.GetType() != typeof(GameStateCommands))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GameStateCommands), instance.GetType());
 		}
@@ -366,7 +366,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						list2.Add(local);
 					}
 					while (source.TryReadFieldHeader(num1));
-					list = ((object)list != (object)commands) ? commands : null;
+					list = (list != commands) ? commands : null;
 					if(list != null)
 					{
 						instance.commands = list;
@@ -391,7 +391,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	static void Write(GGPhyMotionParams instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(GGPhyMotionParams))
+		if (instance.GetType() != typeof(GGPhyMotionParams))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GGPhyMotionParams), instance.GetType());
 		}
@@ -469,7 +469,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	static void Write(GGPhyTransform instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(GGPhyTransform))
+		if (instance.GetType() != typeof(GGPhyTransform))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GGPhyTransform), instance.GetType());
 		}
@@ -547,7 +547,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	static void Write(HitBallParams instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(HitBallParams))
+		if (instance.GetType() != typeof(HitBallParams))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(HitBallParams), instance.GetType());
 		}
@@ -670,7 +670,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 	static void Write(HitInfo instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != (object)typeof(HitInfo))
+		if (instance.GetType() != typeof(HitInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(HitInfo), instance.GetType());
 		}

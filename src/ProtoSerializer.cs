@@ -38,8 +38,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 			ProtoWriter.WriteString(text4, writer);
 		}
-		IExtensible val = (IExtensible)(object)instance;
-		ProtoWriter.AppendExtensionData(val, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	private static global::FBModels.Response Read(global::FBModels.Response instance, ProtoReader reader)
@@ -55,8 +54,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					instance = new global::FBModels.Response();
 					ProtoReader.NoteObject((object)instance, reader);
 				}
-				IExtensible val = (IExtensible)(object)instance;
-				reader.AppendExtensionData(val);
+				reader.AppendExtensionData(instance);
 				break;
 			case 1:
 			{
@@ -511,7 +509,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(writer, (object)instance);
+			ProtoWriter.ThrowEnumException(writer, instance);
 			break;
 		}
 	}
@@ -628,7 +626,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, (object)linkType);
+				ProtoWriter.ThrowEnumException(writer, linkType);
 				break;
 			}
 		}
