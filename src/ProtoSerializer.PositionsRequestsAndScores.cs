@@ -325,7 +325,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// If the list already existed, items were added in place, so read becomes null and
 			// nothing is reassigned. If a new list was made, it is stored on obj.requests.
 			// Example: a null requests field plus two entries gives a new two-item list assigned
-			// at 268.
+			// to obj.requests.
 			read = (read == reqs) ? null : reqs;
 			if (read != null) obj.requests = read;
 			break;

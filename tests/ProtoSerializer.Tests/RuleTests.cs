@@ -9,7 +9,7 @@ using static ProtoSerializerTests.Fixtures;
 
 namespace ProtoSerializerTests
 {
-    // The rules the jobs rest on: wire bytes, default omission, merge, unknown fields, enums, errors.
+    // The rules the round trips rest on: wire bytes, default omission, merge, unknown fields, enums, errors.
     public class RuleTests
     {
         public class SubScore : ScoreDAO

@@ -8,8 +8,9 @@ using static ProtoSerializerTests.Fixtures;
 
 namespace ProtoSerializerTests
 {
-    // One round trip a job: every field of the root object and of the objects it holds is set.
-    public class JobTests
+    // One round trip for each area of the game's data: every field of the root object and of the
+    // objects it holds is set.
+    public class ModelTests
     {
         public class NotAModel
         {
@@ -75,7 +76,7 @@ namespace ProtoSerializerTests
         [InlineData(typeof(ServerMessages.GGServerMessage))]
         [InlineData(typeof(ServerMessages.GGServerMessage.Attachment))]
         [InlineData(typeof(StatusMessage))]
-        public void ServerMessagesJob(Type type) => RoundTrip(type);
+        public void ServerMessagesAndStatus(Type type) => RoundTrip(type);
 
         [Theory]
         [InlineData(typeof(State))]
