@@ -65,10 +65,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<ProtoModels.ServerMessages.GGServerMessage.Attachment> list = obj.attachments;
 			for (int i = 0; i < list.Count; i++)
 			{
-				ProtoModels.ServerMessages.GGServerMessage.Attachment type = list[i];
+				ProtoModels.ServerMessages.GGServerMessage.Attachment item = list[i];
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(type, writer);
-				ProtoSerializer.Write((ProtoModels.ServerMessages.GGServerMessage.Attachment)type, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(item, writer);
+				ProtoSerializer.Write(item, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
@@ -267,10 +267,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<ProtoModels.ServerMessages.GGServerMessage.Attachment.Params> list = obj.args;
 			for (int i = 0; i < list.Count; i++)
 			{
-				ProtoModels.ServerMessages.GGServerMessage.Attachment.Params type = list[i];
+				ProtoModels.ServerMessages.GGServerMessage.Attachment.Params item = list[i];
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(type, writer);
-				ProtoSerializer.Write((ProtoModels.ServerMessages.GGServerMessage.Attachment.Params)type, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				ProtoSerializer.Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -920,10 +920,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<ProtoModels.Snooker.BoardState.BallState> list = obj.state;
 			for (int i = 0; i < list.Count; i++)
 			{
-				ProtoModels.Snooker.BoardState.BallState type = list[i];
+				ProtoModels.Snooker.BoardState.BallState item = list[i];
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(type, writer);
-				ProtoSerializer.Write((ProtoModels.Snooker.BoardState.BallState)type, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				ProtoSerializer.Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
