@@ -102,7 +102,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage gGServerMessage = new ProtoModels.ServerMessages.GGServerMessage();
-					ProtoReader.NoteObject((object)gGServerMessage, reader);
+					ProtoReader.NoteObject(gGServerMessage, reader);
 					value = gGServerMessage;
 				}
 				string value2 = reader.ReadString();
@@ -118,7 +118,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage gGServerMessage2 = new ProtoModels.ServerMessages.GGServerMessage();
-					ProtoReader.NoteObject((object)gGServerMessage2, reader);
+					ProtoReader.NoteObject(gGServerMessage2, reader);
 					value = gGServerMessage2;
 				}
 				string value3 = reader.ReadString();
@@ -133,7 +133,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage gGServerMessage3 = new ProtoModels.ServerMessages.GGServerMessage();
-					ProtoReader.NoteObject((object)gGServerMessage3, reader);
+					ProtoReader.NoteObject(gGServerMessage3, reader);
 					value = gGServerMessage3;
 				}
 				string value4 = reader.ReadString();
@@ -148,7 +148,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage gGServerMessage4 = new ProtoModels.ServerMessages.GGServerMessage();
-					ProtoReader.NoteObject((object)gGServerMessage4, reader);
+					ProtoReader.NoteObject(gGServerMessage4, reader);
 					value = gGServerMessage4;
 				}
 				// The current sender is passed down so a second field 4 merges into the same
@@ -169,7 +169,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage gGServerMessage5 = new ProtoModels.ServerMessages.GGServerMessage();
-					ProtoReader.NoteObject((object)gGServerMessage5, reader);
+					ProtoReader.NoteObject(gGServerMessage5, reader);
 					value = gGServerMessage5;
 				}
 				string value6 = reader.ReadString();
@@ -184,7 +184,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage gGServerMessage6 = new ProtoModels.ServerMessages.GGServerMessage();
-					ProtoReader.NoteObject((object)gGServerMessage6, reader);
+					ProtoReader.NoteObject(gGServerMessage6, reader);
 					value = gGServerMessage6;
 				}
 				List<ProtoModels.ServerMessages.GGServerMessage.Attachment> attachments = value.attachments;
@@ -215,7 +215,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage gGServerMessage7 = new ProtoModels.ServerMessages.GGServerMessage();
-					ProtoReader.NoteObject((object)gGServerMessage7, reader);
+					ProtoReader.NoteObject(gGServerMessage7, reader);
 					value = gGServerMessage7;
 				}
 				string value7 = reader.ReadString();
@@ -231,7 +231,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.ServerMessages.GGServerMessage gGServerMessage8 = new ProtoModels.ServerMessages.GGServerMessage();
-				ProtoReader.NoteObject((object)gGServerMessage8, reader);
+				ProtoReader.NoteObject(gGServerMessage8, reader);
 				value = gGServerMessage8;
 			}
 			reader.AppendExtensionData(value);
@@ -240,7 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.ServerMessages.GGServerMessage gGServerMessage9 = new ProtoModels.ServerMessages.GGServerMessage();
-			ProtoReader.NoteObject((object)gGServerMessage9, reader);
+			ProtoReader.NoteObject(gGServerMessage9, reader);
 			value = gGServerMessage9;
 		}
 		return value;
@@ -293,7 +293,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Attachment gGServerMessage_Attachment = new ProtoModels.ServerMessages.GGServerMessage.Attachment();
-					ProtoReader.NoteObject((object)gGServerMessage_Attachment, reader);
+					ProtoReader.NoteObject(gGServerMessage_Attachment, reader);
 					value = gGServerMessage_Attachment;
 				}
 				string value2 = reader.ReadString();
@@ -308,7 +308,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Attachment gGServerMessage_Attachment2 = new ProtoModels.ServerMessages.GGServerMessage.Attachment();
-					ProtoReader.NoteObject((object)gGServerMessage_Attachment2, reader);
+					ProtoReader.NoteObject(gGServerMessage_Attachment2, reader);
 					value = gGServerMessage_Attachment2;
 				}
 				List<ProtoModels.ServerMessages.GGServerMessage.Attachment.Params> list = value.args;
@@ -335,7 +335,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.ServerMessages.GGServerMessage.Attachment gGServerMessage_Attachment3 = new ProtoModels.ServerMessages.GGServerMessage.Attachment();
-				ProtoReader.NoteObject((object)gGServerMessage_Attachment3, reader);
+				ProtoReader.NoteObject(gGServerMessage_Attachment3, reader);
 				value = gGServerMessage_Attachment3;
 			}
 			reader.AppendExtensionData(value);
@@ -343,7 +343,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.ServerMessages.GGServerMessage.Attachment gGServerMessage_Attachment4 = new ProtoModels.ServerMessages.GGServerMessage.Attachment();
-			ProtoReader.NoteObject((object)gGServerMessage_Attachment4, reader);
+			ProtoReader.NoteObject(gGServerMessage_Attachment4, reader);
 			value = gGServerMessage_Attachment4;
 		}
 		return value;
@@ -405,7 +405,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Attachment.Params @params = new ProtoModels.ServerMessages.GGServerMessage.Attachment.Params();
-					ProtoReader.NoteObject((object)@params, reader);
+					ProtoReader.NoteObject(@params, reader);
 					value = @params;
 				}
 				string value2 = reader.ReadString();
@@ -420,7 +420,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Attachment.Params params2 = new ProtoModels.ServerMessages.GGServerMessage.Attachment.Params();
-					ProtoReader.NoteObject((object)params2, reader);
+					ProtoReader.NoteObject(params2, reader);
 					value = params2;
 				}
 				// Integer fields are assigned directly; there is no null case to guard.
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Attachment.Params params3 = new ProtoModels.ServerMessages.GGServerMessage.Attachment.Params();
-					ProtoReader.NoteObject((object)params3, reader);
+					ProtoReader.NoteObject(params3, reader);
 					value = params3;
 				}
 				float value4 = reader.ReadSingle();
@@ -445,7 +445,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Attachment.Params params4 = new ProtoModels.ServerMessages.GGServerMessage.Attachment.Params();
-					ProtoReader.NoteObject((object)params4, reader);
+					ProtoReader.NoteObject(params4, reader);
 					value = params4;
 				}
 				bool value5 = reader.ReadBoolean();
@@ -456,7 +456,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.ServerMessages.GGServerMessage.Attachment.Params params5 = new ProtoModels.ServerMessages.GGServerMessage.Attachment.Params();
-				ProtoReader.NoteObject((object)params5, reader);
+				ProtoReader.NoteObject(params5, reader);
 				value = params5;
 			}
 			reader.AppendExtensionData(value);
@@ -464,7 +464,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.ServerMessages.GGServerMessage.Attachment.Params params6 = new ProtoModels.ServerMessages.GGServerMessage.Attachment.Params();
-			ProtoReader.NoteObject((object)params6, reader);
+			ProtoReader.NoteObject(params6, reader);
 			value = params6;
 		}
 		return value;
@@ -509,7 +509,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Sender sender = new ProtoModels.ServerMessages.GGServerMessage.Sender();
-					ProtoReader.NoteObject((object)sender, reader);
+					ProtoReader.NoteObject(sender, reader);
 					value = sender;
 				}
 				string value2 = reader.ReadString();
@@ -524,7 +524,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.ServerMessages.GGServerMessage.Sender sender2 = new ProtoModels.ServerMessages.GGServerMessage.Sender();
-					ProtoReader.NoteObject((object)sender2, reader);
+					ProtoReader.NoteObject(sender2, reader);
 					value = sender2;
 				}
 				string value3 = reader.ReadString();
@@ -538,7 +538,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.ServerMessages.GGServerMessage.Sender sender3 = new ProtoModels.ServerMessages.GGServerMessage.Sender();
-				ProtoReader.NoteObject((object)sender3, reader);
+				ProtoReader.NoteObject(sender3, reader);
 				value = sender3;
 			}
 			reader.AppendExtensionData(value);
@@ -546,7 +546,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.ServerMessages.GGServerMessage.Sender sender4 = new ProtoModels.ServerMessages.GGServerMessage.Sender();
-			ProtoReader.NoteObject((object)sender4, reader);
+			ProtoReader.NoteObject(sender4, reader);
 			value = sender4;
 		}
 		return value;
@@ -620,7 +620,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SkillLevel skillLevel = new ProtoModels.SkillLevel();
-					ProtoReader.NoteObject((object)skillLevel, reader);
+					ProtoReader.NoteObject(skillLevel, reader);
 					value = skillLevel;
 				}
 				int num2 = reader.ReadInt32();
@@ -653,7 +653,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SkillLevel skillLevel2 = new ProtoModels.SkillLevel();
-					ProtoReader.NoteObject((object)skillLevel2, reader);
+					ProtoReader.NoteObject(skillLevel2, reader);
 					value = skillLevel2;
 				}
 				float value2 = reader.ReadSingle();
@@ -665,7 +665,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SkillLevel skillLevel3 = new ProtoModels.SkillLevel();
-					ProtoReader.NoteObject((object)skillLevel3, reader);
+					ProtoReader.NoteObject(skillLevel3, reader);
 					value = skillLevel3;
 				}
 				int value3 = reader.ReadInt32();
@@ -676,7 +676,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.SkillLevel skillLevel4 = new ProtoModels.SkillLevel();
-				ProtoReader.NoteObject((object)skillLevel4, reader);
+				ProtoReader.NoteObject(skillLevel4, reader);
 				value = skillLevel4;
 			}
 			// Unknown fields are skipped and discarded, as SkillLevel keeps no extension data.
@@ -685,7 +685,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.SkillLevel skillLevel5 = new ProtoModels.SkillLevel();
-			ProtoReader.NoteObject((object)skillLevel5, reader);
+			ProtoReader.NoteObject(skillLevel5, reader);
 			value = skillLevel5;
 		}
 		return value;
@@ -808,7 +808,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SnapshotSyncInfo snapshotSyncInfo = new ProtoModels.SnapshotSyncInfo();
-					ProtoReader.NoteObject((object)snapshotSyncInfo, reader);
+					ProtoReader.NoteObject(snapshotSyncInfo, reader);
 					value = snapshotSyncInfo;
 				}
 				int localSnapVersion = reader.ReadInt32();
@@ -820,7 +820,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SnapshotSyncInfo snapshotSyncInfo2 = new ProtoModels.SnapshotSyncInfo();
-					ProtoReader.NoteObject((object)snapshotSyncInfo2, reader);
+					ProtoReader.NoteObject(snapshotSyncInfo2, reader);
 					value = snapshotSyncInfo2;
 				}
 				string value2 = reader.ReadString();
@@ -835,7 +835,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SnapshotSyncInfo snapshotSyncInfo3 = new ProtoModels.SnapshotSyncInfo();
-					ProtoReader.NoteObject((object)snapshotSyncInfo3, reader);
+					ProtoReader.NoteObject(snapshotSyncInfo3, reader);
 					value = snapshotSyncInfo3;
 				}
 				int serverSnapSentVersion = reader.ReadInt32();
@@ -847,7 +847,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SnapshotSyncInfo snapshotSyncInfo4 = new ProtoModels.SnapshotSyncInfo();
-					ProtoReader.NoteObject((object)snapshotSyncInfo4, reader);
+					ProtoReader.NoteObject(snapshotSyncInfo4, reader);
 					value = snapshotSyncInfo4;
 				}
 				string value3 = reader.ReadString();
@@ -862,7 +862,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SnapshotSyncInfo snapshotSyncInfo5 = new ProtoModels.SnapshotSyncInfo();
-					ProtoReader.NoteObject((object)snapshotSyncInfo5, reader);
+					ProtoReader.NoteObject(snapshotSyncInfo5, reader);
 					value = snapshotSyncInfo5;
 				}
 				int serverSnapAcceptedVersion = reader.ReadInt32();
@@ -874,7 +874,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.SnapshotSyncInfo snapshotSyncInfo6 = new ProtoModels.SnapshotSyncInfo();
-					ProtoReader.NoteObject((object)snapshotSyncInfo6, reader);
+					ProtoReader.NoteObject(snapshotSyncInfo6, reader);
 					value = snapshotSyncInfo6;
 				}
 				string value4 = reader.ReadString();
@@ -888,7 +888,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.SnapshotSyncInfo snapshotSyncInfo7 = new ProtoModels.SnapshotSyncInfo();
-				ProtoReader.NoteObject((object)snapshotSyncInfo7, reader);
+				ProtoReader.NoteObject(snapshotSyncInfo7, reader);
 				value = snapshotSyncInfo7;
 			}
 			// Fields outside 1 to 6 are skipped and not kept.
@@ -897,7 +897,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.SnapshotSyncInfo snapshotSyncInfo8 = new ProtoModels.SnapshotSyncInfo();
-			ProtoReader.NoteObject((object)snapshotSyncInfo8, reader);
+			ProtoReader.NoteObject(snapshotSyncInfo8, reader);
 			value = snapshotSyncInfo8;
 		}
 		return value;
@@ -950,7 +950,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.Snooker.BoardState boardState = new ProtoModels.Snooker.BoardState();
-					ProtoReader.NoteObject((object)boardState, reader);
+					ProtoReader.NoteObject(boardState, reader);
 					value = boardState;
 				}
 				List<ProtoModels.Snooker.BoardState.BallState> list = value.state;
@@ -976,7 +976,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (value == null)
 				{
 					ProtoModels.Snooker.BoardState boardState2 = new ProtoModels.Snooker.BoardState();
-					ProtoReader.NoteObject((object)boardState2, reader);
+					ProtoReader.NoteObject(boardState2, reader);
 					value = boardState2;
 				}
 				int score = reader.ReadInt32();
@@ -987,7 +987,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.Snooker.BoardState boardState3 = new ProtoModels.Snooker.BoardState();
-				ProtoReader.NoteObject((object)boardState3, reader);
+				ProtoReader.NoteObject(boardState3, reader);
 				value = boardState3;
 			}
 			reader.SkipField();
@@ -995,7 +995,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.Snooker.BoardState boardState4 = new ProtoModels.Snooker.BoardState();
-			ProtoReader.NoteObject((object)boardState4, reader);
+			ProtoReader.NoteObject(boardState4, reader);
 			value = boardState4;
 		}
 		return value;
@@ -1023,7 +1023,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (value == null)
 			{
 				ProtoModels.Snooker.BoardState.BallState boardState_BallState = new ProtoModels.Snooker.BoardState.BallState();
-				ProtoReader.NoteObject((object)boardState_BallState, reader);
+				ProtoReader.NoteObject(boardState_BallState, reader);
 				value = boardState_BallState;
 			}
 			reader.SkipField();
@@ -1031,7 +1031,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (value == null)
 		{
 			ProtoModels.Snooker.BoardState.BallState boardState_BallState2 = new ProtoModels.Snooker.BoardState.BallState();
-			ProtoReader.NoteObject((object)boardState_BallState2, reader);
+			ProtoReader.NoteObject(boardState_BallState2, reader);
 			value = boardState_BallState2;
 		}
 		return value;

@@ -52,7 +52,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					instance = new global::FBModels.Response();
-					ProtoReader.NoteObject((object)instance, reader);
+					ProtoReader.NoteObject(instance, reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -61,7 +61,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::FBModels.Response response2 = new global::FBModels.Response();
-					ProtoReader.NoteObject((object)response2, reader);
+					ProtoReader.NoteObject(response2, reader);
 					instance = response2;
 				}
 				string text = reader.ReadString();
@@ -76,7 +76,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::FBModels.Response response = new global::FBModels.Response();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					instance = response;
 				}
 				string text = reader.ReadString();
@@ -91,7 +91,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::FBModels.Response response = new global::FBModels.Response();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					instance = response;
 				}
 				string text = reader.ReadString();
@@ -106,7 +106,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::FBModels.Response response = new global::FBModels.Response();
-					ProtoReader.NoteObject((object)response, reader);
+					ProtoReader.NoteObject(response, reader);
 					instance = response;
 				}
 				string text = reader.ReadString();
@@ -121,7 +121,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::FBModels.Response result = new global::FBModels.Response();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -166,7 +166,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.ABTestData aBTestData = new global::ProtoModels.ABTestData();
-					ProtoReader.NoteObject((object)aBTestData, reader);
+					ProtoReader.NoteObject(aBTestData, reader);
 					instance = aBTestData;
 				}
 				List<global::ProtoModels.ABTestData.TestData> list = instance.tests;
@@ -196,7 +196,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.ABTestData aBTestData = new global::ProtoModels.ABTestData();
-					ProtoReader.NoteObject((object)aBTestData, reader);
+					ProtoReader.NoteObject(aBTestData, reader);
 					instance = aBTestData;
 				}
 				reader.SkipField();
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.ABTestData result = new global::ProtoModels.ABTestData();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -243,7 +243,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					instance = new global::ProtoModels.ABTestData.TestData();
-					ProtoReader.NoteObject((object)instance, reader);
+					ProtoReader.NoteObject(instance, reader);
 				}
 				reader.SkipField();
 				break;
@@ -252,7 +252,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.ABTestData.TestData testData2 = new global::ProtoModels.ABTestData.TestData();
-					ProtoReader.NoteObject((object)testData2, reader);
+					ProtoReader.NoteObject(testData2, reader);
 					instance = testData2;
 				}
 				string text = reader.ReadString();
@@ -267,7 +267,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.ABTestData.TestData testData = new global::ProtoModels.ABTestData.TestData();
-					ProtoReader.NoteObject((object)testData, reader);
+					ProtoReader.NoteObject(testData, reader);
 					instance = testData;
 				}
 				int num2 = reader.ReadInt32();
@@ -279,7 +279,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.ABTestData.TestData result = new global::ProtoModels.ABTestData.TestData();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -335,7 +335,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					instance = new global::ProtoModels.AchivementDAO();
-					ProtoReader.NoteObject((object)instance, reader);
+					ProtoReader.NoteObject(instance, reader);
 				}
 				reader.SkipField();
 				break;
@@ -344,7 +344,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AchivementDAO achivementDAO2 = new global::ProtoModels.AchivementDAO();
-					ProtoReader.NoteObject((object)achivementDAO2, reader);
+					ProtoReader.NoteObject(achivementDAO2, reader);
 					instance = achivementDAO2;
 				}
 				int num2 = reader.ReadInt32();
@@ -356,7 +356,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AchivementDAO achivementDAO = new global::ProtoModels.AchivementDAO();
-					ProtoReader.NoteObject((object)achivementDAO, reader);
+					ProtoReader.NoteObject(achivementDAO, reader);
 					instance = achivementDAO;
 				}
 				int num2 = reader.ReadInt32();
@@ -368,7 +368,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AchivementDAO achivementDAO = new global::ProtoModels.AchivementDAO();
-					ProtoReader.NoteObject((object)achivementDAO, reader);
+					ProtoReader.NoteObject(achivementDAO, reader);
 					instance = achivementDAO;
 				}
 				string text = reader.ReadString();
@@ -383,7 +383,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AchivementDAO achivementDAO = new global::ProtoModels.AchivementDAO();
-					ProtoReader.NoteObject((object)achivementDAO, reader);
+					ProtoReader.NoteObject(achivementDAO, reader);
 					instance = achivementDAO;
 				}
 				int num2 = reader.ReadInt32();
@@ -395,7 +395,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AchivementDAO achivementDAO = new global::ProtoModels.AchivementDAO();
-					ProtoReader.NoteObject((object)achivementDAO, reader);
+					ProtoReader.NoteObject(achivementDAO, reader);
 					instance = achivementDAO;
 				}
 				int num2 = reader.ReadInt32();
@@ -407,7 +407,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.AchivementDAO result = new global::ProtoModels.AchivementDAO();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -452,7 +452,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AchivementsDAO achivementsDAO = new global::ProtoModels.AchivementsDAO();
-					ProtoReader.NoteObject((object)achivementsDAO, reader);
+					ProtoReader.NoteObject(achivementsDAO, reader);
 					instance = achivementsDAO;
 				}
 				List<global::ProtoModels.AchivementDAO> list = instance.achivements;
@@ -482,7 +482,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AchivementsDAO achivementsDAO = new global::ProtoModels.AchivementsDAO();
-					ProtoReader.NoteObject((object)achivementsDAO, reader);
+					ProtoReader.NoteObject(achivementsDAO, reader);
 					instance = achivementsDAO;
 				}
 				reader.SkipField();
@@ -491,7 +491,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.AchivementsDAO result = new global::ProtoModels.AchivementsDAO();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -561,7 +561,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					instance = new global::ProtoModels.ActiveTraining();
-					ProtoReader.NoteObject((object)instance, reader);
+					ProtoReader.NoteObject(instance, reader);
 				}
 				reader.SkipField();
 				break;
@@ -570,7 +570,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.ActiveTraining activeTraining2 = new global::ProtoModels.ActiveTraining();
-					ProtoReader.NoteObject((object)activeTraining2, reader);
+					ProtoReader.NoteObject(activeTraining2, reader);
 					instance = activeTraining2;
 				}
 				int num2 = reader.ReadInt32();
@@ -582,7 +582,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.ActiveTraining activeTraining = new global::ProtoModels.ActiveTraining();
-					ProtoReader.NoteObject((object)activeTraining, reader);
+					ProtoReader.NoteObject(activeTraining, reader);
 					instance = activeTraining;
 				}
 				long num3 = reader.ReadInt64();
@@ -594,7 +594,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.ActiveTraining result = new global::ProtoModels.ActiveTraining();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -686,7 +686,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					instance = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)instance, reader);
+					ProtoReader.NoteObject(instance, reader);
 				}
 				reader.SkipField();
 				break;
@@ -695,7 +695,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel2 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel2, reader);
+					ProtoReader.NoteObject(adConfigModel2, reader);
 					instance = adConfigModel2;
 				}
 				string text = reader.ReadString();
@@ -710,7 +710,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel4 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel4, reader);
+					ProtoReader.NoteObject(adConfigModel4, reader);
 					instance = adConfigModel4;
 				}
 				int num2 = reader.ReadInt32();
@@ -734,7 +734,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel5 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel5, reader);
+					ProtoReader.NoteObject(adConfigModel5, reader);
 					instance = adConfigModel5;
 				}
 				string text = reader.ReadString();
@@ -749,7 +749,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel3 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel3, reader);
+					ProtoReader.NoteObject(adConfigModel3, reader);
 					instance = adConfigModel3;
 				}
 				string text = reader.ReadString();
@@ -764,7 +764,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel7 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel7, reader);
+					ProtoReader.NoteObject(adConfigModel7, reader);
 					instance = adConfigModel7;
 				}
 				float value2 = reader.ReadSingle();
@@ -776,7 +776,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel9 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel9, reader);
+					ProtoReader.NoteObject(adConfigModel9, reader);
 					instance = adConfigModel9;
 				}
 				float value2 = reader.ReadSingle();
@@ -788,7 +788,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel8 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel8, reader);
+					ProtoReader.NoteObject(adConfigModel8, reader);
 					instance = adConfigModel8;
 				}
 				int num2 = reader.ReadInt32();
@@ -800,7 +800,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel6 = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel6, reader);
+					ProtoReader.NoteObject(adConfigModel6, reader);
 					instance = adConfigModel6;
 				}
 				int num2 = reader.ReadInt32();
@@ -812,7 +812,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdConfigModel adConfigModel = new global::ProtoModels.AdConfigModel();
-					ProtoReader.NoteObject((object)adConfigModel, reader);
+					ProtoReader.NoteObject(adConfigModel, reader);
 					instance = adConfigModel;
 				}
 				int num2 = reader.ReadInt32();
@@ -824,7 +824,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.AdConfigModel result = new global::ProtoModels.AdConfigModel();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -874,7 +874,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					instance = new global::ProtoModels.AdLogModel();
-					ProtoReader.NoteObject((object)instance, reader);
+					ProtoReader.NoteObject(instance, reader);
 				}
 				reader.SkipField();
 				break;
@@ -883,7 +883,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdLogModel adLogModel2 = new global::ProtoModels.AdLogModel();
-					ProtoReader.NoteObject((object)adLogModel2, reader);
+					ProtoReader.NoteObject(adLogModel2, reader);
 					instance = adLogModel2;
 				}
 				string text = reader.ReadString();
@@ -898,7 +898,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdLogModel adLogModel4 = new global::ProtoModels.AdLogModel();
-					ProtoReader.NoteObject((object)adLogModel4, reader);
+					ProtoReader.NoteObject(adLogModel4, reader);
 					instance = adLogModel4;
 				}
 				int num2 = reader.ReadInt32();
@@ -910,7 +910,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdLogModel adLogModel3 = new global::ProtoModels.AdLogModel();
-					ProtoReader.NoteObject((object)adLogModel3, reader);
+					ProtoReader.NoteObject(adLogModel3, reader);
 					instance = adLogModel3;
 				}
 				int num2 = reader.ReadInt32();
@@ -922,7 +922,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance == null)
 				{
 					global::ProtoModels.AdLogModel adLogModel = new global::ProtoModels.AdLogModel();
-					ProtoReader.NoteObject((object)adLogModel, reader);
+					ProtoReader.NoteObject(adLogModel, reader);
 					instance = adLogModel;
 				}
 				int num2 = reader.ReadInt32();
@@ -934,7 +934,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.AdLogModel result = new global::ProtoModels.AdLogModel();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
@@ -957,7 +957,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			if (instance == null)
 			{
 				global::ProtoModels.AnalyticsDAO analyticsDAO = new global::ProtoModels.AnalyticsDAO();
-				ProtoReader.NoteObject((object)analyticsDAO, reader);
+				ProtoReader.NoteObject(analyticsDAO, reader);
 				instance = analyticsDAO;
 			}
 			reader.SkipField();
@@ -965,7 +965,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			global::ProtoModels.AnalyticsDAO result = new global::ProtoModels.AnalyticsDAO();
-			ProtoReader.NoteObject((object)result, reader);
+			ProtoReader.NoteObject(result, reader);
 			instance = result;
 		}
 		return instance;
